@@ -1,0 +1,9 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// Aufnahmedisposaisonsuche
+    /// </summary>
+    public class DisposaisSuche : SaisSuche
+    {
+    }
+}

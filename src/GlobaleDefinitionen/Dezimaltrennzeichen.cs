@@ -1,0 +1,12 @@
+namespace GlobaleDefinitionen.GlobaleDefinitionen
+{
+    /// <summary>
+    /// Decimal separator choice, comma or point.
+    /// </summary>
+    public enum Dezimaltrennzeichen
+    {
+        Komma,
+
+        Punkt
+    }
+}

@@ -1,0 +1,15 @@
+using System.ServiceModel;
+using ElvoNex.Backend.Basis.Service;
+
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// Exposes creation of a new, not yet stored element over WCF.
+    /// </summary>
+    [ServiceContract]
+    public interface IAnlaService : IImplementation<Anla>
+    {
+        [OperationContract]
+        Anla ErstelleNeuesElement(ServerParameter serverParameter);
+    }
+}

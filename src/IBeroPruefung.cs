@@ -1,0 +1,10 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// propertyName limits the check to one property.
+    /// </summary>
+    public interface IBeroPruefung
+    {
+        FehlerObjekt FuehrePruefungenDurch(Bero element, string propertyName);
+    }
+}

@@ -1,0 +1,19 @@
+using ElvoNex.GlobaleDefinitionen.Basis.Backend;
+using GlobaleDefinitionen;
+using System.ServiceModel;
+
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// WCF contract for Jzkz records on top of the shared IImplementation members.
+    /// </summary>
+    [ServiceContract]
+    public interface IJzkzService : IImplementation<Jzkz>
+    {
+        /// <summary>
+        /// Returns a new element built on the server, so the client gets the server's defaults.
+        /// </summary>
+        [OperationContract]
+        Jzkz ErstelleNeuesElement(ServerParameter serverParameter);
+    }
+}

@@ -1,0 +1,18 @@
+using System.Data.Entity;
+
+
+namespace GlobaleDefinitionen
+{
+    public class OptikPruefung : PruefungBasis<Optik>
+    {
+        /// <summary>
+        /// No checks for this type; always returns an empty error list.
+        /// </summary>
+        public override FehlerObjekt FuehrePruefungenDurch(Optik element, string propertyName)
+        {
+            var fehler = new FehlerObjekt();
+
+            return fehler;
+        }
+    }
+}

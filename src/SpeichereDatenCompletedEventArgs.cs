@@ -1,0 +1,11 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary/>
+    public class SpeichereDatenCompletedEventArgs
+    {
+        /// <summary/>
+        public FehlerObjekt Fehler { get; set; }
+    }
+
+
+}

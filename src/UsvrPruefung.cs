@@ -1,0 +1,24 @@
+using ElvoNex.Backend.Basis;
+using GlobaleDefinitionen.Backend;
+using ElvoNex.Resourcen;
+using ElvoNex.Tools;
+
+
+namespace GlobaleDefinitionen
+{
+	/// <summary/>
+	public class UsvrPruefung : PruefungBasis<Usvr>
+	{
+		/// <summary/>
+		public override FehlerObjekt FuehrePruefungenDurch(Usvr element, string propertyName)
+		{
+			FehlerObjekt fehler = new FehlerObjekt();
+
+			// The block is empty, so every call returns an FehlerObjekt without messages.
+			if (propertyName == "FeldName" || string.IsNullOrEmpty(propertyName))
+			{
+			}
+			return fehler;
+		}
+	}
+}
