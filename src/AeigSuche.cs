@@ -1,8 +1,8 @@
 using System;
 using System.ServiceModel;
 using GlobaleDefinitionen.Interfaces;
-using GlobaleDefinitionen.ElvoNex.Backend.Basis;
-using Resourcen = GlobaleDefinitionen.ElvoNex.Resourcen.GlobaleDefinitionenResource;
+using ElvoNex.Backend.Basis;
+using Resourcen = ElvoNex.Resourcen.GlobaleDefinitionenResource;
 
 namespace GlobaleDefinitionen
 {

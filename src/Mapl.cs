@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using GlobaleDefinitionen.Interfaces;
-using StringLaenge = ElvoNex.GlobaleDefinitionen.Attribute.StringLaenge;
 
 namespace GlobaleDefinitionen
 {

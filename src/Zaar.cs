@@ -6,7 +6,7 @@ using System.ServiceModel;
 
 using GlobaleDefinitionen.Interfaces;
 using GlobaleDefinitionen.Validator;
-using Resourcen = GlobaleDefinitionen.ElvoNex.Resourcen.GlobaleDefinitionenResource;
+using Resourcen = ElvoNex.Resourcen.GlobaleDefinitionenResource;
 
 namespace GlobaleDefinitionen
 {

@@ -1,0 +1,10 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// A record's validator, as the record holds it.
+    /// </summary>
+    public interface IPruefung
+    {
+        FehlerObjekt FuehrePruefungenDurch(object element, string propertyName);
+    }
+}

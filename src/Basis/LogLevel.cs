@@ -1,0 +1,8 @@
+namespace GlobaleDefinitionen
+{
+    public enum LogLevel
+    {
+        Fehler,
+        ERROR = Fehler
+    }
+}

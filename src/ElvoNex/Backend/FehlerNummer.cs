@@ -1,0 +1,7 @@
+namespace ElvoNex.Backend.Dataservice
+{
+    public enum FehlerNummer
+    {
+        AttributValeurInfOuEgaleMinLength
+    }
+}

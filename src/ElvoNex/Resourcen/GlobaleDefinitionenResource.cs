@@ -1,0 +1,13 @@
+namespace ElvoNex.Resourcen
+{
+    /// <summary>
+    /// The labels of the lookup entries, read from the same resource file as every other text.
+    /// </summary>
+    public static class GlobaleDefinitionenResource
+    {
+        public static string HoleText(string schluessel)
+        {
+            return StaticsResourcen.Resourcen[schluessel];
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using GlobaleDefinitionen;
+using Xunit;
+
+namespace GlobaleDefinitionen.Tests
+{
+    public class J01_AenderungsverfolgungTests
+    {
+        private static Adre _ErzeugeAdresse()
+        {
+            return new Adre
+            {
+                adre_key_adre = 7,
+                adre_name1 = "Meier",
+                adre_strasse = "Hauptstr",
+                adre_hausnummer = "5",
+                adre_land = "D",
+                adre_plz = "12345",
+                adre_ort = "Bonn"
+            };
+        }
+
+        [Fact]
+        public void J01_Adresse_meldet_Aenderungen_und_wird_geaendert()
+        {
+            var adresse = new Adre();
+            var gemeldet = new List<string>();
+            adresse.PropertyChanged += (sender, e) => gemeldet.Add(e.PropertyName);
+
+            adresse.adre_name1 = "Meier";
+            adresse.adre_name1 = "Meier";
+            adresse.adre_ort = "Bonn";
+
+            Assert.Equal(new[] { "adre_name1", "adre_ort" }, gemeldet);
+            Assert.Equal(ElementStatus.DatenGeaendert, adresse.Status);
+            Assert.Equal("(Meier, Hauptstr 5, D-12345, Bonn)", _ErzeugeAdresse().Kurzadresse);
+            Assert.Equal(_ErzeugeAdresse(), _ErzeugeAdresse());
+        }
+
+        [Fact]
+        public void Unveraenderter_Wert_laesst_den_Status_stehen()
+        {
+            var adresse = new Adre();
+
+            adresse.adre_name1 = null;
+
+            Assert.Equal(ElementStatus.Aktuell, adresse.Status);
+        }
+
+        [Fact]
+        public void Neuer_Datensatz_bleibt_neu_wenn_er_geaendert_wird()
+        {
+            var adresse = new Adre { Status = ElementStatus.Neu };
+
+            adresse.adre_ort = "Bonn";
+
+            Assert.Equal(ElementStatus.Neu, adresse.Status);
+        }
+    }
+}
