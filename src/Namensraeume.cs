@@ -180,10 +180,6 @@ namespace GlobaleDefinitionen.Enumerationen
 {
 }
 
-namespace GlobaleDefinitionen.Implementationen
-{
-}
-
 namespace GlobaleDefinitionen.Resourcen
 {
 }
