@@ -1,5 +1,5 @@
 using ElvoNex;
-using GlobaleDefinitionen.Implementationen;
+using Implementationen;
 using System;
 using System.Collections.Generic;
 using System.Linq;
