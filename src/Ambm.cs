@@ -4,7 +4,7 @@ namespace GlobaleDefinitionen
     using System.Collections.Generic;
     using System.Runtime.Serialization;
 
-    using GlobaleDefinitionen.Interfaces;
+    using global::GlobaleDefinitionen.Interfaces;
     
     /// <summary>
     /// Minimum order quantity of one supplier for one article group and variant; identity comes

@@ -4,7 +4,7 @@ namespace GlobaleDefinitionen
     using System.ComponentModel;
     using System.Runtime.Serialization;
 
-    using GlobaleDefinitionen.Enumerationen;
+    using global::GlobaleDefinitionen.Enumerationen;
 
     /// <summary>
     /// Only Tabelle, Typ and Wert are serialized; the interface members below are not data members

@@ -203,3 +203,11 @@ namespace Resourcen
 namespace Tools.Bankdaten.Enums
 {
 }
+
+namespace ElvoNex.GlobaleDefinitionen.Enums
+{
+}
+
+namespace ElvoNex.GlobaleDefinitionen.Vorgaben
+{
+}
