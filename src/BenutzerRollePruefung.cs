@@ -57,10 +57,10 @@ namespace GlobaleDefinitionen
         {
             // Each sub-validator is called without a property name; the messages of every entry
             // are merged in order: role, forms, system, reports.
-            Fehler.AddRange(_BeroPruefung.FuehrePruefungenDurch(benutzerRolle.Rolle).Fehlermeldungen);
-            benutzerRolle.Formularberechtigungen.Each(x =>Fehler.AddRange(_FobePruefung.FuehrePruefungenDurch(x).Fehlermeldungen));
-            benutzerRolle.Systemberechtigungen.Each(x => Fehler.AddRange(_SybePruefung.FuehrePruefungenDurch(x).Fehlermeldungen));
-            benutzerRolle.Auswertungberechtigungen.Each(x => Fehler.AddRange(_AubePruefung.FuehrePruefungenDurch(x).Fehlermeldungen));
+            Fehler.AddRange(_BeroPruefung.FuehrePruefungenDurch(benutzerRolle.Rolle, string.Empty).Fehlermeldungen);
+            benutzerRolle.Formularberechtigungen.Each(x =>Fehler.AddRange(_FobePruefung.FuehrePruefungenDurch(x, string.Empty).Fehlermeldungen));
+            benutzerRolle.Systemberechtigungen.Each(x => Fehler.AddRange(_SybePruefung.FuehrePruefungenDurch(x, string.Empty).Fehlermeldungen));
+            benutzerRolle.Auswertungberechtigungen.Each(x => Fehler.AddRange(_AubePruefung.FuehrePruefungenDurch(x, string.Empty).Fehlermeldungen));
         }
         #endregion
     }

@@ -56,5 +56,30 @@ namespace GlobaleDefinitionen.Tests
 
             Assert.Equal(ElementStatus.Neu, adresse.Status);
         }
+
+        [Fact]
+        public void Kennung_und_Bezeichnung_kommen_aus_den_Schluesselfeldern()
+        {
+            var form = new Form { form_form = "SP", form_bez = "Spange" };
+
+            Assert.Equal("SP", form.Kennzeichen);
+            Assert.Equal("Spange", form.Bezeichnung);
+            Assert.Equal("SP Spange", form.Anzeigetext);
+            Assert.Equal(new Dictionary<string, object> { { "form_form", "SP" } }, form.ID);
+        }
+
+        [Fact]
+        public void Verweisfeld_sucht_ueber_den_Schluessel_und_meldet_sich_mit()
+        {
+            var deutsch = new Spra { spra_spr = "D" };
+            var filiale = new Fili { Suchen = (id, typ) => typ == typeof(Spra) && Equals(id["spra_spr"], "D") ? deutsch : null };
+            var gemeldet = new List<string>();
+            filiale.PropertyChanged += (sender, e) => gemeldet.Add(e.PropertyName);
+
+            filiale.fili_spr = "D";
+
+            Assert.Same(deutsch, filiale.Sprache);
+            Assert.Equal(new[] { "fili_spr", "Sprache" }, gemeldet);
+        }
     }
 }
