@@ -4,7 +4,7 @@ namespace GlobaleDefinitionen.Extensions {
     using System.Collections.ObjectModel;
     using System.Linq;
     using ElvoNex.Resourcen;
-    using GlobaleDefinitionen.Interfaces;
+    using global::GlobaleDefinitionen.Interfaces;
 
 
     public static class TypeExtensions {
