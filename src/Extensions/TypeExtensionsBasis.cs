@@ -3,13 +3,13 @@ using System;
 namespace GlobaleDefinitionen.Extensions
 {
     /// <summary>
-    /// Checks on types that the type extensions rest on.
+    /// Type checks that the enum conversions of TypeExtensions rest on.
     /// </summary>
     public static class TypeExtensionsBasis
     {
         /// <summary>
-        /// True for the signed and unsigned integer types from byte to ulong; false for char,
-        /// bool, enums, floating-point types, decimal and null.
+        /// True for the signed and unsigned integer types from byte to long; char, decimal, the
+        /// floating-point types and enums are not integral numbers here.
         /// </summary>
         public static bool IsIntegralNumber(Type type)
         {
