@@ -76,10 +76,6 @@ namespace ElvoNex.GlobaleDefinitionen.Basis.Backend.Tools
 {
 }
 
-namespace ElvoNex.GlobaleDefinitionen.Basis.SL.GlobaleDefinitionen
-{
-}
-
 namespace ElvoNex.GlobaleDefinitionen.Interfaces.Business
 {
 }
