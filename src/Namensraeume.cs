@@ -199,3 +199,11 @@ namespace Resourcen
 namespace Tools.Bankdaten.Enums
 {
 }
+
+namespace ElvoNex.GlobaleDefinitionen.Enums
+{
+}
+
+namespace ElvoNex.GlobaleDefinitionen.Vorgaben
+{
+}
