@@ -100,7 +100,7 @@ namespace GlobaleDefinitionen {
         /// <param name="binding2">Name der Spalte 2 im DataTable, der ans BI gebunden wird (enthält Präsentationstext für Bestand > zweites FILL_07-Feld).</param> 
         /// <param name="resourceNichtUebersetzen">Resource nicht übersetzen im View (.xaml).</param>
         public ListenDefinition(Int16 reihenfolge, string tabelle,    string feldname,        string datentyp, Object defaultwert,    string kategorie,  string anzeigtyp,
-                                string resourceKey, Boolean nichtAnzeigen, string bindingName,    Boolean immerHinzufuegen, string binding2 = "",  Boolean resourceNichtUebersetzen = false)
+                                string resourceKey, Boolean nichtAnzeigen = false, string bindingName = "", Boolean immerHinzufuegen = false, string binding2 = "",  Boolean resourceNichtUebersetzen = false)
         {
             // Every property is set, including the optional BindingName2 and
             // ResourceNichtUebersetzen. None stays null unless the caller passes null.
@@ -144,6 +144,18 @@ namespace GlobaleDefinitionen {
             // The chained constructor leaves BindingName2 as "" and ResourceNichtUebersetzen as
             // false. This overload has no way to set them.
             Gruppierungsebene = gruppierungsebene;
+        }
+
+        /// <summary>
+        /// The named form of the report catalogues: id becomes Reihenfolge, so it can equal the
+        /// catalogue key; _initial becomes ImmerHinzufuegen. ListenDefinition keeps nothing for
+        /// _film, _notNull, _formatierung and _negativ. The callers name every argument; the
+        /// strings come before the flags only so that this form differs from the one above.
+        /// </summary>
+        public ListenDefinition(Int16 id, string _tabelle, string _tabellenspalte, string _datenTyp, Object _default, string _tabReferenz, string _datenart,
+                                string _listenId, string _film, string _formatierung, Boolean _initial, Boolean _notNull, Boolean _negativ)
+                : this(id, _tabelle, _tabellenspalte, _datenTyp, _default, _tabReferenz, _datenart, _listenId, false, string.Empty, _initial)
+        {
         }
 
         /// <summary>
