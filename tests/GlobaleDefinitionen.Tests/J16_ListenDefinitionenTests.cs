@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using GlobaleDefinitionen;
+using GlobaleDefinitionen.Auswertung.Listen;
+using Xunit;
+
+namespace GlobaleDefinitionen.Tests
+{
+    public class J16_ListenDefinitionenTests
+    {
+        private static Ferg _Spalte(short referenz)
+        {
+            return new Ferg { ferg_listenreferenz = referenz, ferg_bereich = "Oben", ferg_sichtbar = true };
+        }
+
+        [Fact]
+        public void J16_Katalog_findet_die_fehlenden_Spalten()
+        {
+            var katalog = new AubListenDefinitionen();
+            var gespeichert = new ObservableCollection<Ferg> { _Spalte(0), _Spalte(26), _Spalte(26), _Spalte(99) };
+
+            var fehlend = katalog.ErmittleFehlendeDefinitionen(gespeichert);
+
+            Assert.Equal(new[] { 1, 28, 45, 46, 47 }, fehlend.Keys.OrderBy(k => k));
+            Assert.Same(katalog[28], fehlend[28]);
+            Assert.Equal(45, katalog.Count);
+        }
+
+        [Fact]
+        public void Ohne_gespeicherte_Spalten_fehlen_alle_Pflichtspalten()
+        {
+            var katalog = new AubListenDefinitionen();
+            var pflicht = new[] { 0, 1, 26, 28, 45, 46, 47 };
+
+            Assert.Equal(pflicht, katalog.ErmittleFehlendeDefinitionen(null).Keys.OrderBy(k => k));
+            Assert.Equal(pflicht, katalog.ErmittleFehlendeDefinitionen(new ObservableCollection<Ferg>()).Keys.OrderBy(k => k));
+        }
+
+        public static IEnumerable<object[]> Kataloge()
+        {
+            yield return new object[] { new AubListenDefinitionen() };
+            yield return new object[] { new BubListenDefinitionen() };
+            yield return new object[] { new NosmListenDefinitionen() };
+            yield return new object[] { new MppaListenDefinitionen() };
+        }
+
+        [Theory]
+        [MemberData(nameof(Kataloge))]
+        public void Schluessel_und_Reihenfolge_stimmen_ueberein(Dictionary<int, ListenDefinition> katalog)
+        {
+            Assert.All(katalog, eintrag => Assert.Equal(eintrag.Key, eintrag.Value.Reihenfolge));
+        }
+
+        [Theory]
+        [InlineData("identnr", 1, true)]
+        [InlineData("Identnr", 2, false)]
+        [InlineData("Unbekannt", 0, false)]
+        [InlineData(" ", 1, false)]
+        public void Mppa_erkennt_eine_gespeicherte_Spalte_an_ihrem_Text(string resourceKey, short referenz, bool erwartet)
+        {
+            var katalog = new MppaListenDefinitionen();
+
+            Assert.Equal(erwartet, katalog.IstDieSpalteVorhanden(new List<Ferg> { _Spalte(referenz) }, resourceKey));
+        }
+    }
+}
