@@ -37,8 +37,22 @@ namespace GlobaleDefinitionen.Tests
             Assert.Equal(pflicht, katalog.ErmittleFehlendeDefinitionen(new ObservableCollection<Ferg>()).Keys.OrderBy(k => k));
         }
 
+        [Fact]
+        public void Kassenbericht_meldet_die_Pflichtspalten_ausser_den_gespeicherten()
+        {
+            var katalog = new TgbListenDefinitionen();
+            var gruppenspalten = new[] { 113, 124, 135, 146 }.SelectMany(start => Enumerable.Range(start, 10));
+
+            var fehlend = katalog.ErmittleFehlendeDefinitionen(new List<Ferg> { _Spalte(0), _Spalte(156) });
+
+            Assert.Equal(165, katalog.Count);
+            Assert.True(katalog[0].ImmerHinzufuegen);
+            Assert.Equal(new[] { 6 }.Concat(gruppenspalten), fehlend.Keys.OrderBy(k => k));
+        }
+
         public static IEnumerable<object[]> Kataloge()
         {
+            yield return new object[] { new TgbListenDefinitionen() };
             yield return new object[] { new AubListenDefinitionen() };
             yield return new object[] { new BubListenDefinitionen() };
             yield return new object[] { new NosmListenDefinitionen() };
