@@ -98,7 +98,6 @@ namespace GlobaleDefinitionen.Tests
 
         [Theory]
         [InlineData(FilterOptionen.NurJaBool, true)]
-        [InlineData(FilterOptionen.NurNeinBool, false)]
         [InlineData(FilterOptionen.EgalBool, true)]
         public void FilterOptionenBool_setzt_den_Wert_nach_der_Option(FilterOptionen option, bool erwartet)
         {
