@@ -1,16 +1,34 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using ElvoNex.Datenzugriff.Auswertung;
 using Xunit;
 
 namespace GlobaleDefinitionen.Tests
 {
     public class J21_SortimentUndKurzlisteTests
     {
+        private static BLKurzPosition _Position(int bestand, string wert)
+        {
+            var position = new BLKurzPosition { agru_key_agru = 4711, agru_anr = "4711", BestandMenge = bestand, UmsatzVk = 99.5m };
+            position["Marge"] = wert;
+            return position;
+        }
+
         [Fact]
-        public void J21_Sortimentskennzeichen_stehen_in_Spalten_ueber_ihrer_Bedeutung()
+        public void J21_Sortimentskennzeichen_und_Kurzliste_mit_Summenzeile()
         {
             var text = new SortimentsErmittler().ErstelleSortimentString("A::Aktuell;;aktiv@@B::Basis@@");
+            var positionen = new ObservableCollection<BLKurzPosition> { _Position(3, "1,5"), _Position(4, "2") };
+            var konfig = new List<BLKurzKonfig> { new BLKurzKonfig { Key = "Marge", Label = "Marge", HatLabel = true } };
+
+            var summe = new BLKurzSummenErsteller().ErstelleSummen(positionen, konfig);
 
             Assert.Equal("      A      B\r\nAktuell  Basis", text);
+            Assert.DoesNotContain(positionen, p => ReferenceEquals(p, summe));
+            Assert.Equal(3, positionen[0].BestandMenge);
+            Assert.Equal(new BLKurzErgebnis { Konfig = konfig, Liste = positionen, ListeFuerDruck = new List<BLD>(), Listentyp = "BL" },
+                         new BLKurzErgebnis { Konfig = konfig, Liste = new List<BLKurzPosition> { _Position(3, "1,5"), _Position(4, "2") }, ListeFuerDruck = new List<BLD>(), Listentyp = "BL" });
         }
 
         [Theory]
@@ -29,6 +47,31 @@ namespace GlobaleDefinitionen.Tests
 
             Assert.Equal("Saisonware\r\nSaisonartikel", ermittler.ErstelleSortimentString("Saisonware::Saisonartikel"));
             Assert.Throws<IndexOutOfRangeException>(() => ermittler.ErstelleSortimentString("A@@B::Basis"));
+        }
+    
+        [Fact]
+        public void Kurzlistenzeilen_gleichen_sich_nur_mit_gleichen_Werten_und_Summenkennzeichen()
+        {
+            var summenzeile = _Position(3, "1,5");
+            summenzeile.IstSumme = true;
+            var ohneTermintreue = _Position(3, "1,5");
+            var mitTermintreue = _Position(3, "1,5");
+            mitTermintreue.TerminTreue = 0m;
+
+            Assert.Equal(_Position(3, "1,5"), _Position(3, "1,5"));
+            Assert.NotEqual(_Position(3, "1,5"), _Position(3, "2"));
+            Assert.NotEqual(_Position(3, "1,5"), summenzeile);
+            Assert.NotEqual(ohneTermintreue, mitTermintreue);
+        }
+
+        [Fact]
+        public void Zusatzwerte_vergleichen_nur_die_eigenen_Schluessel()
+        {
+            var mehr = _Position(3, "1,5");
+            mehr["Rabatt"] = "7";
+
+            Assert.True(_Position(3, "1,5").Equals(mehr));
+            Assert.False(mehr.Equals(_Position(3, "1,5")));
         }
     }
 }
