@@ -14,7 +14,7 @@ namespace GlobaleDefinitionen
         public void Ausfuehren(
             ServerParameter serverParameter, 
             object objektMitStandardwerten, 
-            IList<GlobaleDefinitionen.Standardwert> standardWerte, 
+            IList<global::GlobaleDefinitionen.Standardwert> standardWerte, 
             String control)
         {
             var standardWertEigenschaften = GetStandardWertEigenschaftenNamen(objektMitStandardwerten);
@@ -27,7 +27,7 @@ namespace GlobaleDefinitionen
             ServerParameter serverParameter, 
             object objektMitStandardwerten, 
             PropertyInfo standardwertProperty, 
-            IList<GlobaleDefinitionen.Standardwert> standardWerte,
+            IList<global::GlobaleDefinitionen.Standardwert> standardWerte,
             string control)
         {
             // A null value is stored as a null text, not as an empty string. Other values are

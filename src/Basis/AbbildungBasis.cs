@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using GlobaleDefinitionen.Interfaces;
@@ -14,6 +15,11 @@ namespace GlobaleDefinitionen
     [DataContract]
     public abstract class AbbildungBasis : NotifyPropertyChangedBase, IAbbildung
     {
+        /// <summary>
+        /// Name of the client in the ID of records whose client property is Mandant.
+        /// </summary>
+        protected const string EigenschaftMandant = "Mandant";
+
         /// <summary>
         /// Key, label and identity stay empty in records that don't name them.
         /// </summary>
@@ -96,6 +102,24 @@ namespace GlobaleDefinitionen
         {
             FehlerObjekt fehler = pruefung.FuehrePruefungenDurch(element, propertyName);
             return string.Join(Environment.NewLine, fehler.Fehlermeldungen);
+        }
+
+        /// <summary>
+        /// True when the other record holds the same values in every settable public property
+        /// that T declares itself; state, selection and identity of the base don't count.
+        /// </summary>
+        public bool IstGleich<T>(T vergleichsObjekt) where T : AbbildungBasis
+        {
+            foreach (PropertyInfo eigenschaft in typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                if (eigenschaft.CanRead && eigenschaft.CanWrite && eigenschaft.GetIndexParameters().Length == 0
+                    && !Equals(eigenschaft.GetValue(this), eigenschaft.GetValue(vergleichsObjekt)))
+                {
+                    return false;
+                }
+            }
+
+            return true;
         }
 
         public virtual bool IstGueltig()

@@ -6,5 +6,13 @@ namespace GlobaleDefinitionen.Extensions
         {
             return string.IsNullOrWhiteSpace(text);
         }
+
+        /// <summary>
+        /// The text without any occurrence of teil.
+        /// </summary>
+        public static string Remove(this string text, string teil)
+        {
+            return text.Replace(teil, string.Empty);
+        }
     }
 }

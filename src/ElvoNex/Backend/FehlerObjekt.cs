@@ -11,6 +11,18 @@ namespace ElvoNex.Backend.Dataservice
         private readonly List<string> _Fehlermeldungen = new List<string>();
         private readonly List<string> _Anzeigetexte = new List<string>();
 
+        public FehlerObjekt()
+        {
+        }
+
+        /// <summary>
+        /// Starts with one error whose message is also its display text.
+        /// </summary>
+        public FehlerObjekt(string fehlermeldung)
+        {
+            Add(fehlermeldung);
+        }
+
         public IList<string> Fehlermeldungen
         {
             get { return _Fehlermeldungen; }

@@ -1,0 +1,14 @@
+namespace GlobaleDefinitionen.Buchungen
+{
+    /// <summary>
+    /// One branch and position of a print request with the quantity to print.
+    /// </summary>
+    public interface IBuchungDruckPosition
+    {
+        int KeyFili { get; set; }
+
+        byte PosRef { get; set; }
+
+        decimal Menge { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// One position of a booking: the position reference, its quantity and the key it is booked
+    /// for.
+    /// </summary>
+    public interface IBuchungsPosition
+    {
+        byte PosRef { get; set; }
+
+        decimal Menge { get; set; }
+
+        int Key { get; set; }
+    }
+}
