@@ -255,9 +255,7 @@ namespace GlobaleDefinitionen
         {
             if (ReferenceEquals(null, other)) return false;
             if (ReferenceEquals(this, other)) return true;
-            // Bis is not compared and not hashed, so two ranges that differ only in the end date
-            // are equal.
-            return OhneExakteUhrzeit.Equals(other.OhneExakteUhrzeit) && string.Equals(SpalteJzKz, other.SpalteJzKz) && string.Equals(Spalte, other.Spalte) && Art == other.Art && Von.Equals(other.Von) && Jzkz == other.Jzkz;
+            return OhneExakteUhrzeit.Equals(other.OhneExakteUhrzeit) && string.Equals(SpalteJzKz, other.SpalteJzKz) && string.Equals(Spalte, other.Spalte) && Art == other.Art && Von.Equals(other.Von) && Bis.Equals(other.Bis) && Jzkz == other.Jzkz;
         }
 
         public override bool Equals(object obj)
@@ -277,6 +275,7 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode*397) ^ (Spalte != null ? Spalte.GetHashCode() : 0);
                 hashCode = (hashCode*397) ^ (int) Art;
                 hashCode = (hashCode*397) ^ Von.GetHashCode();
+                hashCode = (hashCode*397) ^ Bis.GetHashCode();
                 hashCode = (hashCode*397) ^ (int) Jzkz;
                 return hashCode;
             }
