@@ -1,9 +1,11 @@
 namespace GlobaleDefinitionen
 {
     /// <summary>
-    /// The level from which a sales query is evaluated. No member is named by its users yet.
+    /// The level from which a sales query is evaluated. Its users name no level; Keine is the
+    /// default, so that new settings and results can be serialised.
     /// </summary>
     public enum UmsatzabfrageEbene
     {
+        Keine
     }
 }

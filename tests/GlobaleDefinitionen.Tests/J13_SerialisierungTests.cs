@@ -1,0 +1,54 @@
+using System;
+using GlobaleDefinitionen;
+using GlobaleDefinitionen.Buchungen;
+using Xunit;
+
+namespace GlobaleDefinitionen.Tests
+{
+    public class J13_SerialisierungTests
+    {
+        private static BuchungWareneingangPosition _Position(decimal menge)
+        {
+            return new BuchungWareneingangPosition { KeyFili = 3, PosRef = 1, BestNr = 12, KeyFiliBst = null, Menge = menge, EkNetto = 19.95m, KeyVert = 7 };
+        }
+
+        [Fact]
+        public void J13_Datensatz_durch_XmlSerialisierer_und_zurueck_und_Vergleich_nennt_die_Aenderung()
+        {
+            var serialisierer = new XmlSerialisierer();
+
+            var xml = serialisierer.Serialisiere(_Position(2m));
+            var zurueck = serialisierer.DeSerialisiere<BuchungWareneingangPosition>(xml);
+
+            Assert.Equal(_Position(2m), zurueck);
+            Assert.Equal("Menge 2 - 5\r\n", Vergleich.ErmittleUnterschiede(_Position(2m), _Position(5m)));
+        }
+
+        [Fact]
+        public void Gleiche_Objekte_haben_keine_Unterschiede_ein_fehlender_Wert_ist_einer()
+        {
+            var ohneVerteiler = _Position(2m);
+            ohneVerteiler.KeyVert = null;
+
+            Assert.Equal(string.Empty, Vergleich.ErmittleUnterschiede(_Position(2m), _Position(2m)));
+            Assert.Equal("KeyVert 7 - \r\n", Vergleich.ErmittleUnterschiede(_Position(2m), ohneVerteiler));
+        }
+
+        [Fact]
+        public void Buchungsmenge_mit_Vorgabewerten_geht_durch_den_Serialisierer()
+        {
+            var serialisierer = new XmlSerialisierer();
+            var menge = new Buchungsmenge { FiliKey = 3, Menge = 2m };
+
+            Assert.Equal(menge, serialisierer.DeSerialisiere<Buchungsmenge>(serialisierer.Serialisiere(menge)));
+        }
+
+        [Fact]
+        public void Fremdes_Xml_wirft_beim_Lesen()
+        {
+            var serialisierer = new XmlSerialisierer();
+
+            Assert.Throws<InvalidOperationException>(() => serialisierer.DeSerialisiere<BuchungWareneingangPosition>("<Buchungsmenge />"));
+        }
+    }
+}
