@@ -49,15 +49,16 @@ namespace GlobaleDefinitionen
             // Both periods are taken from the filter list first; on failure ZeitraumFilter keeps
             // whatever it held before.
             if (!ErstelleFuer(feldname, liste, vergleichszeitraum)) return false;
-            // Both bounds are inclusive, like the from/to criteria the period was read from.
+            // The lower bound is exclusive (GroesserAls) and the upper bound inclusive, so two
+            // adjacent periods never share a timestamp.
             ZeitraumFilter = new List<Filterkriterium>
             {
-                _ErstelleFilterKriteriumFuerDatum(Operator.GroesserGleich, ZeitraumAktuell.Von),
+                _ErstelleFilterKriteriumFuerDatum(Operator.GroesserAls, ZeitraumAktuell.Von),
                 _ErstelleFilterKriteriumFuerDatum(Operator.KleinerGleich, ZeitraumAktuell.Bis)
             };
             if (ZeitraumVergleich != null)
             {
-                ZeitraumFilter.Add(_ErstelleFilterKriteriumFuerDatum(Operator.GroesserGleich, ZeitraumVergleich.Von));
+                ZeitraumFilter.Add(_ErstelleFilterKriteriumFuerDatum(Operator.GroesserAls, ZeitraumVergleich.Von));
                 ZeitraumFilter.Add(
                     _ErstelleFilterKriteriumFuerDatum(Operator.KleinerGleich, ZeitraumVergleich.Bis));
             }

@@ -66,7 +66,7 @@ namespace GlobaleDefinitionen.Tests
             Assert.Equal(new DateTime(2023, 3, 15) + _TagesEnde, ersteller.ZeitraumAktuell.Bis);
             Assert.Equal(new DateTime(2022, 3, 1), ersteller.ZeitraumVergleich.Von);
             Assert.Equal(4, ersteller.ZeitraumFilter.Count);
-            Assert.Equal(Operator.GroesserGleich, ersteller.ZeitraumFilter[0].Operator);
+            Assert.Equal(Operator.GroesserAls, ersteller.ZeitraumFilter[0].Operator);
             Assert.Equal(new DateTime(2023, 3, 1), ersteller.ZeitraumFilter[0].Wert);
             Assert.Equal(Operator.KleinerGleich, ersteller.ZeitraumFilter[1].Operator);
         }
