@@ -12,7 +12,7 @@ namespace GlobaleDefinitionen
     {
         protected List<MemberRegeln<T>> _Regeln = new List<MemberRegeln<T>>();
 
-        public FehlerObjekt Fehler { get; } = new FehlerObjekt();
+        public FehlerObjekt Fehler { get; protected set; } = new FehlerObjekt();
 
         protected virtual void _ErstelleRegeln()
         {
@@ -34,6 +34,14 @@ namespace GlobaleDefinitionen
             return FuehrePruefungenDurch(element, string.Empty);
         }
 
+        /// <summary>
+        /// Adds the errors of the whole record to Fehler.
+        /// </summary>
+        public void Pruefe(T element)
+        {
+            Fehler.AddRange(FuehrePruefungenDurch(element, string.Empty));
+        }
+
         FehlerObjekt IPruefung.FuehrePruefungenDurch(object element, string propertyName)
         {
             return FuehrePruefungenDurch((T)element, propertyName);
@@ -41,7 +49,7 @@ namespace GlobaleDefinitionen
 
         public bool SindDieDatenValide(T element)
         {
-            return !FuehrePruefungenDurch(element, string.Empty).HatFehler;
+            return !FuehrePruefungenDurch(element, string.Empty).HatFehler();
         }
 
         protected static bool _SollEigenschaftGeprueftWerden<TElement>(Expression<Func<TElement, object>> eigenschaft, string propertyName)

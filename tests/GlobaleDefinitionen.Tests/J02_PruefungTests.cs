@@ -17,7 +17,7 @@ namespace GlobaleDefinitionen.Tests
             var pruefung = new AausPruefung();
             var ausfuehrung = _ErzeugeAusfuehrung();
 
-            Assert.False(pruefung.FuehrePruefungenDurch(ausfuehrung, "aaus_farbe").HatFehler);
+            Assert.False(pruefung.FuehrePruefungenDurch(ausfuehrung, "aaus_farbe").HatFehler());
             Assert.Single(pruefung.FuehrePruefungenDurch(ausfuehrung, "aaus_matr").Fehlermeldungen);
             Assert.Single(pruefung.FuehrePruefungenDurch(ausfuehrung, string.Empty).Fehlermeldungen);
 

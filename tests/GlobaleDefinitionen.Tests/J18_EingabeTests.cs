@@ -102,7 +102,7 @@ namespace GlobaleDefinitionen.Tests
 
             var ergebnis = new PlzSuchfilterAnpasser().ErstelleFilter(filter, istAca, von, bis);
 
-            Assert.Equal(fehler, ergebnis.HatFehler);
+            Assert.Equal(fehler, ergebnis.HatFehler());
             Assert.Equal(new[] { filterVon, filterBis }, filter.Select(f => (string)f.Wert));
             Assert.All(filter, f => Assert.Equal("adre_plz", f.Tabellenfeld));
             Assert.Equal(new[] { Operator.GroesserGleich, Operator.KleinerGleich }, filter.Select(f => f.Operator));

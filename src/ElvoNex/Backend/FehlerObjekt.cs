@@ -33,9 +33,9 @@ namespace ElvoNex.Backend.Dataservice
             get { return _Anzeigetexte; }
         }
 
-        public bool HatFehler
+        public bool HatFehler()
         {
-            get { return _Fehlermeldungen.Any(); }
+            return _Fehlermeldungen.Any();
         }
 
         public void Add(string fehlermeldung)
