@@ -11,6 +11,18 @@ namespace ElvoNex.Backend.Dataservice
         private readonly List<string> _Fehlermeldungen = new List<string>();
         private readonly List<string> _Anzeigetexte = new List<string>();
 
+        public FehlerObjekt()
+        {
+        }
+
+        /// <summary>
+        /// Starts with one error whose message is also its display text.
+        /// </summary>
+        public FehlerObjekt(string fehlermeldung)
+        {
+            Add(fehlermeldung);
+        }
+
         public IList<string> Fehlermeldungen
         {
             get { return _Fehlermeldungen; }
@@ -21,9 +33,9 @@ namespace ElvoNex.Backend.Dataservice
             get { return _Anzeigetexte; }
         }
 
-        public bool HatFehler
+        public bool HatFehler()
         {
-            get { return _Fehlermeldungen.Any(); }
+            return _Fehlermeldungen.Any();
         }
 
         public void Add(string fehlermeldung)
