@@ -146,7 +146,7 @@ namespace GlobaleDefinitionen
             this.Filiale = zuKopieren.Filiale;
             // Status is set last so that no earlier setter can overwrite it. The copy therefore
             // always starts as unchecked, whatever state the source object had.
-            this.Status = GlobaleDefinitionen.ElementStatus.Ungeprueft;
+            this.Status = global::GlobaleDefinitionen.ElementStatus.Ungeprueft;
             
             }
 

@@ -13,6 +13,7 @@ namespace GlobaleDefinitionen
         Unveraendert,
         Undefiniert,
         Geloescht,
-        ZumLoeschenMarkiert
+        ZumLoeschenMarkiert,
+        Ungeprueft
     }
 }

@@ -1,0 +1,13 @@
+namespace GlobaleDefinitionen.Abbildungen.Einstellungenverwaltung
+{
+    /// <summary>
+    /// The marketplace selection of an article, stored as one '0'/'1' character per marketplace.
+    /// </summary>
+    public interface IMarktplaetzeOptionen
+    {
+        string OptiWert { get; set; }
+        void SetzePropertiesAusOptiWert(string wert);
+        string SetzeOptionenAusNeueAuswahl();
+        void AktualisiereDieAttribute(Attr attr, string wert);
+    }
+}
