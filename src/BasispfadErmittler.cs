@@ -28,12 +28,6 @@ namespace GlobaleDefinitionen
 
         #region Konstruktoren
 
-        public BasispfadErmittler()
-            : this(new OptiImplementation(),
-                new VerzeichnisBasisOperationen())
-        {
-        }
-
         public BasispfadErmittler(
             IOptiService optiImplementation,
             IVerzeichnisBasisOperationen verzeichnisBasisOperationen)

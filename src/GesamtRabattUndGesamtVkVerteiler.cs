@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using ElvoNex.Backend;
 using ElvoNex.Resourcen;
-using IPreis = ElvoNex.Backend.IPreis;
 
 namespace GlobaleDefinitionen
 {

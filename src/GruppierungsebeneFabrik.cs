@@ -194,8 +194,8 @@ namespace GlobaleDefinitionen
 
             // This runs after the fill method, so the provider receives the label taken from the
             // resources. If no constructor has set the static provider yet, this line throws
-            // NullReferenceException. Its return value is discarded here.
-            _EigenschaftsBezeichnungsBereitsteller.ErmittelBezeichnung(_Gruppierungsebene.EbenenTyp, _Gruppierungsebene.Bezeichnung);
+            // NullReferenceException.
+            _Gruppierungsebene.Bezeichnung = _EigenschaftsBezeichnungsBereitsteller.ErmittelBezeichnung(_Gruppierungsebene.EbenenTyp, _Gruppierungsebene.Bezeichnung);
 
             return _Gruppierungsebene;
         }

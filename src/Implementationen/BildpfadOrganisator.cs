@@ -24,10 +24,6 @@ namespace Implementationen
     
     #region Konstruktoren
 
-    public BildpfadOrganisator() : 
-            this(new OptiImplementation(),  new VerzeichnisBasisOperationen()) 
-    {}
-
     public BildpfadOrganisator(IOptiService optiService,
                 IVerzeichnisBasisOperationen verzeichnisBasisOperationen)
     {
