@@ -8,7 +8,7 @@ namespace GlobaleDefinitionen.Extensions
         }
 
         /// <summary>
-        /// Removes every occurrence of the given part, e.g. "mapl_12".Remove("mapl_") gives "12".
+        /// The text without any occurrence of teil.
         /// </summary>
         public static string Remove(this string text, string teil)
         {
