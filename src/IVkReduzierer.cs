@@ -1,0 +1,13 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// Reduces a sale price by a percentage, an amount, to a fixed price or by a new calculation,
+    /// then rounds it to the price point. Call Initialisiere first.
+    /// </summary>
+    public interface IVkReduzierer
+    {
+        IKalkulationsBerechnerErzeuger KalkulationsBerechnerErzeuger { get; set; }
+        void Initialisiere(Rundungsart rundungsart, int kleinsteMuenzeinheit, KalkulationsBerechnungsart kalkulationsBerechnungsart);
+        decimal BerechneVkMit(VkReduzierungsArt art, decimal wert, decimal senkung, int rundung, decimal abzug);
+    }
+}
