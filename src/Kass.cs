@@ -269,7 +269,7 @@ namespace GlobaleDefinitionen
         {
             // The type is set first, because its setter recalculates the interface and the enabled
             // areas. Assigning the interface again right after repeats the standard value.
-            kass_typ = (byte)KassentypEnum.Kasse;
+            kass_typ = (byte)KassenTyp.Kasse;
             kass_schnittstelle = (byte)Schnittstellen.Standard;
             kass_aktiv = true;
             // Image export and zip are set after the type, so the clearing done for a disabled

@@ -149,7 +149,7 @@ namespace GlobaleDefinitionen
 
         protected override void _WertGeaendert(string propertyName, bool setzeStatus)
         {
-            if (setzeStatus && Status == ElementStatus.Aktuell)
+            if (setzeStatus && (Status == ElementStatus.Aktuell || Status == ElementStatus.Unveraendert || Status == ElementStatus.Datenbasis))
             {
                 Status = ElementStatus.DatenGeaendert;
             }

@@ -1,8 +1,8 @@
 namespace GlobaleDefinitionen
 {
     /// <summary>
-    /// State of a record between loading and saving. Aktuell is the state of a record as loaded; the
-    /// first real change moves it to DatenGeaendert.
+    /// State of a record between loading and saving. Aktuell, Unveraendert and Datenbasis are the
+    /// states of an unchanged record; the first real change moves it to DatenGeaendert.
     /// </summary>
     public enum ElementStatus
     {

@@ -1,0 +1,11 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// The interface over which a till exchanges its data.
+    /// </summary>
+    public enum Schnittstellen
+    {
+        Standard,
+        Zentralduesseldorf
+    }
+}
