@@ -31,7 +31,7 @@ namespace GlobaleDefinitionen.Tests
         [Fact]
         public void J20_Module_ohne_Lizenz_gesperrt_Rechte_nach_Berechtigungen()
         {
-            var provider = new LicensingProvider(new LizeServiceStandIn());
+            var provider = new LicensingProvider(new LizeServiceStub());
 
             Assert.Throws<Exception>(() => provider.IstModulLizenziert(_Parameter, LizenzModul.EasyLimit));
             Assert.False(provider.IstModulLizenziert(_LizenzOhneModule(), LizenzModul.EasyLimit));
@@ -47,7 +47,7 @@ namespace GlobaleDefinitionen.Tests
         [Fact]
         public void Jede_Lizenzabfrage_ueber_den_Server_wirft_ohne_geladene_Lizenz()
         {
-            var provider = new LicensingProvider(new LizeServiceStandIn());
+            var provider = new LicensingProvider(new LizeServiceStub());
 
             Assert.Throws<Exception>(() => provider.IstModulLizenziert(_Parameter, LizenzModule.Professional));
             Assert.Throws<Exception>(() => provider.IstFilialNeuanlageLizenziert(_Parameter));
@@ -65,7 +65,7 @@ namespace GlobaleDefinitionen.Tests
         [InlineData("FilialNeuanlage;KasseNeuanlage=")]
         public void Lizenz_ohne_freigeschaltete_Module_verweigert_Neuanlagen(string module)
         {
-            var provider = new LicensingProvider(new LizeServiceStandIn());
+            var provider = new LicensingProvider(new LizeServiceStub());
             var lizenz = new Lize { lize_anzahl_filialen = 3, lize_lizenzierte_module = module };
 
             Assert.Empty(lizenz.LizenzierteModule);

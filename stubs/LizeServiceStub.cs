@@ -9,7 +9,7 @@ namespace GlobaleDefinitionen.Stubs
     /// <summary>
     /// Licence service that never finds a licence.
     /// </summary>
-    public class LizeServiceStandIn : ILizeService
+    public class LizeServiceStub : ILizeService
     {
         public void InitialisiereImplementation(IDbZugriff dbZugriff)
         {
