@@ -1,5 +1,6 @@
 using System;
 using GlobaleDefinitionen.GlobaleDefinitionen;
+using GlobaleDefinitionen.Stubs;
 using Xunit;
 
 namespace GlobaleDefinitionen.Tests
@@ -17,6 +18,15 @@ namespace GlobaleDefinitionen.Tests
             Assert.Equal(GruppierungsebeneTyp.Farbe, gruppierungen.Ermittle(2, null));
             Assert.True(ebene.IstGleich(new Gruppierungsebene { Bezeichnung = "Warengruppe", EbenenTyp = gruppierungen.Ermittle(1, 3), FilterEbene = GruppierungsebeneTyp.Warengruppe }));
             Assert.Equal("best_", fabrik.ErzeugePraefix(LimitplanvorgangTyp.Bestand));
+        }
+
+        [Fact]
+        public void Fabrik_benennt_die_Ebene_nach_der_Option()
+        {
+            var optionen = new OptiServiceStub(new Opti { opti_option = 522, opti_userid = 0, opti_wert = "Schaftweite" });
+            var fabrik = new GruppierungsebeneFabrik(new EigenschaftsBezeichnungsBereitsteller(new ServerParameter(), optionen));
+
+            Assert.Equal("Schaftweite", fabrik.Erzeuge(GruppierungsebeneTyp.Weite).Bezeichnung);
         }
 
         [Theory]
