@@ -8,7 +8,7 @@ namespace GlobaleDefinitionen.Tests
     public class J02_FehlertexteTests
     {
         [Fact]
-        public void J02_Fehler_eines_Datensatzes_traegt_seinen_deutschen_Text()
+        public void Fehler_eines_Datensatzes_traegt_seinen_deutschen_Text()
         {
             IDataErrorInfo ausfuehrung = new Aaus { aaus_farbe = "ROTX" };
 

@@ -32,7 +32,7 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
-        public void J11_ZeitraumErsteller_nimmt_den_Zeitraum_aus_der_Filterliste()
+        public void ZeitraumErsteller_nimmt_den_Zeitraum_aus_der_Filterliste()
         {
             var filiale = Filterkriterium.FilterkriteriumFuer(Filtertyp.Normal, Operator.Equals, "bkor_key_fili", 3);
             var liste = new List<Filterkriterium>
