@@ -3,12 +3,12 @@ using System.Data.Entity;
 
 namespace GlobaleDefinitionen
 {
-    public class OptikPruefung : PruefungBasis<Optik>
+    public class OptikPruefung : PruefungBasis<Opti>
     {
         /// <summary>
         /// No checks for this type; always returns an empty error list.
         /// </summary>
-        public override FehlerObjekt FuehrePruefungenDurch(Optik element, string propertyName)
+        public override FehlerObjekt FuehrePruefungenDurch(Opti element, string propertyName)
         {
             var fehler = new FehlerObjekt();
 
