@@ -43,9 +43,9 @@ namespace GlobaleDefinitionen
         public override FehlerObjekt FuehrePruefungenDurch(BenutzerRolle benutzerRolle, String propertyName)
         {
             // propertyName is ignored; the whole role is always validated.
+            Fehler = new FehlerObjekt();
             _PruefeBenutzerRolle(benutzerRolle);
 
-            // Errors go into the inherited Fehler collection rather than a fresh object per call.
             return Fehler;
         }
 

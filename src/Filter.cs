@@ -77,8 +77,7 @@ namespace GlobaleDefinitionen
         private List<Filterkriterium> _Werte;
         public List<Filterkriterium> Werte
         {
-            // Every read builds a new list of four criteria and replaces _Werte, which HatWerte
-            // relies on.
+            // Every read builds a new list of four criteria and replaces _Werte.
             get
             {
                 _Werte = new List<Filterkriterium>();
@@ -122,14 +121,8 @@ namespace GlobaleDefinitionen
         {
             get
             {
-                // Count is always 4, so only the values decide. The ToString of a List is its type
-                // name and never empty, so this is true whenever every list is set, and throws
-                // when any is null.
-                return Werte.Count > 0 && (
-                    !String.IsNullOrEmpty(_Werte[0].Wert.ToString()) ||
-                    !String.IsNullOrEmpty(_Werte[1].Wert.ToString()) || 
-                    !String.IsNullOrEmpty(_Werte[2].Wert.ToString()) || 
-                    !String.IsNullOrEmpty(_Werte[3].Wert.ToString()));
+                // True when any of the four lists holds an entry.
+                return new[] { Fkat, Ferl, Fhpt, Funt }.Any(liste => liste != null && liste.Count > 0);
             }
         }
     }

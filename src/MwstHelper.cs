@@ -131,15 +131,15 @@ namespace GlobaleDefinitionen
         /// <param name="land">Das Land, für welches die Mehrwertsteuern geladen werden soll.</param>
         public void HoleFuerLand(ServerParameter parameter, string land)
         {
-            // Returns early when the country matches Land, skipping validation and reload. Land is
-            // never assigned in this class, so this only takes effect if a caller sets it.
+            _PruefeServerParameter(parameter);
+            _PruefeLand(land);
+
+            // Returns early when the list of this country is already loaded.
             if (Land == land)
             {
                 return;
             }
 
-            _PruefeServerParameter(parameter);
-            _PruefeLand(land);
             _HoleFuerLand(land);
         }
 
@@ -162,9 +162,7 @@ namespace GlobaleDefinitionen
 
         private void _HoleMwstFuerLandUndKey(string land, short keyMwkz)
         {
-            // Writes the field directly, so no property change notification is raised for MwSt;
-            // callers learn of the new value only through OnMwStGeladen.
-            _MwSt = _MwstService.HoleFuerLandUndKey(_ServerParameter, land, keyMwkz);
+            MwSt = _MwstService.HoleFuerLandUndKey(_ServerParameter, land, keyMwkz);
             if (OnMwStGeladen != null)
             {
                 OnMwStGeladen(_MwSt);
@@ -173,9 +171,12 @@ namespace GlobaleDefinitionen
 
         private void _HoleFuerLand(string land)
         {
-            // Writes the field directly, so views bound to MwstListe are not notified;
-            // OnMwstListeGeladen is not invoked here either.
-            _MwstListe = _MwstService.HoleMwstFuerLand(_ServerParameter, land);
+            MwstListe = _MwstService.HoleMwstFuerLand(_ServerParameter, land);
+            Land = land;
+            if (OnMwstListeGeladen != null)
+            {
+                OnMwstListeGeladen();
+            }
         }
 
         #endregion

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 using GlobaleDefinitionen.Interfaces;
 
 namespace GlobaleDefinitionen
@@ -67,9 +68,11 @@ namespace GlobaleDefinitionen
         /// properties of a record.
         /// </summary>
         [IgnoreDataMember]
+        [XmlIgnore]
         public Func<Dictionary<string, object>, Type, IAbbildung> Suchen { get; set; }
 
         [IgnoreDataMember]
+        [XmlIgnore]
         public Dictionary<string, object> ID
         {
             get { return _ErmittleID(); }

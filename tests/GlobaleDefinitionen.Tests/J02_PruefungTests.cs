@@ -1,4 +1,5 @@
 using System;
+using System.Collections.ObjectModel;
 using GlobaleDefinitionen;
 using Xunit;
 
@@ -39,6 +40,26 @@ namespace GlobaleDefinitionen.Tests
         public void Ohne_Datensatz_meldet_die_Regelliste_einen_Fehler()
         {
             Assert.Single(new AausPruefung().FuehrePruefungenDurch(null, string.Empty).Fehlermeldungen);
+        }
+
+        [Fact]
+        public void Rollenpruefung_meldet_je_Aufruf_nur_die_Fehler_dieser_Rolle()
+        {
+            var pruefung = new BenutzerRollePruefung();
+
+            Assert.Equal(2, pruefung.FuehrePruefungenDurch(_Rolle("", ""), string.Empty).Fehlermeldungen.Count);
+            Assert.False(pruefung.FuehrePruefungenDurch(_Rolle("Kasse", "KasseControl"), string.Empty).HatFehler());
+        }
+
+        private static BenutzerRolle _Rolle(string bezeichnung, string formular)
+        {
+            return new BenutzerRolle
+            {
+                Rolle = new Bero { bero_bez = bezeichnung },
+                Formularberechtigungen = new ObservableCollection<Fobe> { new Fobe { fobe_key_formular = formular, fobe_key_berechtigung = StandardFormularberechtigungen.IstSichtbar } },
+                Systemberechtigungen = new ObservableCollection<Sybe>(),
+                Auswertungberechtigungen = new ObservableCollection<Aube>()
+            };
         }
 
         [Theory]

@@ -57,6 +57,26 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
+        public void Standardsatz_liefert_nur_die_Kriterien_der_gesetzten_Filter()
+        {
+            var filter = new Filterobjekte();
+            filter.Create();
+            var artikelnummer = filter.OfType<VonBis>().First(f => f.Tabellenfeld == "bkor_anr");
+            artikelnummer.Von = "100";
+            artikelnummer.Bis = "200";
+            filter.OfType<Merkmalefilter>().First(f => f.Tabellenfeld == "bkor_farbe").InkludierteDaten = new List<string> { "4" };
+
+            Assert.Equal(new[]
+            {
+                _Kriterium(">=", "bkor_anr", "100"),
+                _Kriterium("<=", "bkor_anr", "200"),
+                _Kriterium(Operator.SelectIn, "bkor_farbe", "4"),
+                _Kriterium(Operator.SelectNotIn, "bkor_farbe", "")
+            }, filter.Where(f => f.HatWerte).SelectMany(f => f.Werte));
+            Assert.False(new FedasFilter { Fkat = new List<string>(), Ferl = new List<string>(), Fhpt = new List<string>(), Funt = new List<string>() }.HatWerte);
+        }
+
+        [Fact]
         public void Merkmalefilter_baut_Ein_und_Ausschluss()
         {
             var merkmale = new Merkmalefilter { Tabelle = "Farb", Tabellenfeld = "bkor_farbe" };

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using GlobaleDefinitionen;
 using GlobaleDefinitionen.Stubs;
 using Xunit;
@@ -43,6 +44,25 @@ namespace GlobaleDefinitionen.Tests
             helper.HoleFuerLand(_Parameter, land);
 
             Assert.Equal(prozent, helper.HoleMwstProzentAusDerMwstListe(land, key));
+        }
+
+        [Fact]
+        public void Geladene_Liste_und_Mwst_melden_sich_und_das_Land_wird_stets_geprueft()
+        {
+            var helper = new MwstHelper(_MwstService(), null);
+            var geaendert = new List<string>();
+            var listeGeladen = 0;
+            helper.PropertyChanged += (sender, e) => geaendert.Add(e.PropertyName);
+            helper.OnMwstListeGeladen = () => listeGeladen++;
+
+            helper.HoleFuerLand(_Parameter, "D");
+            helper.HoleFuerLand(_Parameter, "D");
+            helper.BestimmeMwstFuer(_Parameter, "D", 2);
+
+            Assert.Equal(1, listeGeladen);
+            Assert.Equal("D", helper.Land);
+            Assert.Equal(new[] { "MwstListe", "Land", "MwSt" }, geaendert);
+            Assert.Throws<ArgumentException>(() => new MwstHelper(_MwstService(), null).HoleFuerLand(_Parameter, null));
         }
 
         [Fact]

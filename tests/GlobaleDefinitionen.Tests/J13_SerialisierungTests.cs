@@ -25,6 +25,18 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
+        public void Datensatz_auf_der_Abbildungsbasis_geht_durch_den_Serialisierer()
+        {
+            var serialisierer = new XmlSerialisierer();
+            var spalte = new Ferg { ferg_listenreferenz = 12, ferg_bereich = "Oben" };
+
+            var zurueck = serialisierer.DeSerialisiere<Ferg>(serialisierer.Serialisiere(spalte));
+
+            Assert.True(spalte.IstGleich(zurueck));
+            Assert.Equal("Oben", zurueck.ferg_bereich);
+        }
+
+        [Fact]
         public void Gleiche_Objekte_haben_keine_Unterschiede_ein_fehlender_Wert_ist_einer()
         {
             var ohneVerteiler = _Position(2m);

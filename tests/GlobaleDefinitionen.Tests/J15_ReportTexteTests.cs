@@ -56,6 +56,16 @@ namespace GlobaleDefinitionen.Tests
             Assert.Null(ker["V_FIRMENNAME"]);
         }
 
+        [Fact]
+        public void Sprachkuerzel_ohne_eigene_Kultur_behaelt_die_Kultur()
+        {
+            var ker = new KERVariablen(new WinWaResourcenManager(), BruttoNettoEnum.Netto, BruttoNettoEnum.Brutto);
+
+            ker.Initialisiere("D", BruttoNettoEnum.Netto, BruttoNettoEnum.Brutto);
+
+            Assert.Equal("Seite", ker["T_SEITE"]);
+        }
+
         public static IEnumerable<object[]> Reportvariablen()
         {
             var texte = StaticsResourcen.Resourcen;

@@ -19,15 +19,23 @@ namespace GlobaleDefinitionen.Tests
         public void J21_Sortimentskennzeichen_und_Kurzliste_mit_Summenzeile()
         {
             var text = new SortimentsErmittler().ErstelleSortimentString("A::Aktuell;;aktiv@@B::Basis@@");
-            var positionen = new ObservableCollection<BLKurzPosition> { _Position(3, "1,5"), _Position(4, "2") };
+            var positionen = new ObservableCollection<BLKurzPosition> { _Position(3, "1.5"), _Position(4, "2") };
+            positionen[0].BestandVk = 150m;
+            positionen[0].UmsatzMenge = 2;
+            positionen[1].BestandVk = 80m;
+            positionen[1].UmsatzMenge = 5;
+            positionen[1].UmsatzVk = 10.25m;
             var konfig = new List<BLKurzKonfig> { new BLKurzKonfig { Key = "Marge", Label = "Marge", HatLabel = true } };
 
             var summe = new BLKurzSummenErsteller().ErstelleSummen(positionen, konfig);
+            var keineSumme = new BLKurzSummenErsteller().ErstelleSummen(new ObservableCollection<BLKurzPosition>(), konfig);
 
             Assert.Equal("      A      B\r\nAktuell  Basis", text);
-            Assert.DoesNotContain(positionen, p => ReferenceEquals(p, summe));
+            Assert.True(summe.IstSumme);
+            Assert.Equal(new object[] { 7, 230m, 7, 109.75m, "3.5" }, new object[] { summe.BestandMenge, summe.BestandVk, summe.UmsatzMenge, summe.UmsatzVk, summe["Marge"] });
+            Assert.Equal(new object[] { 0, 0m, 0, 0m }, new object[] { keineSumme.BestandMenge, keineSumme.BestandVk, keineSumme.UmsatzMenge, keineSumme.UmsatzVk });
             Assert.Equal(3, positionen[0].BestandMenge);
-            Assert.Equal(new BLKurzErgebnis { Konfig = konfig, Liste = positionen, ListeFuerDruck = new List<BLD>(), Listentyp = "BL" },
+            Assert.Equal(new BLKurzErgebnis { Konfig = konfig, Liste = new ObservableCollection<BLKurzPosition> { _Position(3, "1,5"), _Position(4, "2") }, ListeFuerDruck = new List<BLD>(), Listentyp = "BL" },
                          new BLKurzErgebnis { Konfig = konfig, Liste = new List<BLKurzPosition> { _Position(3, "1,5"), _Position(4, "2") }, ListeFuerDruck = new List<BLD>(), Listentyp = "BL" });
         }
 

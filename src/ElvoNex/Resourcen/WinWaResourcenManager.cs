@@ -19,11 +19,18 @@ namespace ElvoNex.Resourcen
         }
 
         /// <summary>
-        /// An empty language keeps the culture of the current thread.
+        /// An empty language, or a code that names no culture, keeps the culture of the current thread.
         /// </summary>
         public void SetzeKulturAusSprache(string sprache)
         {
-            _Kultur = string.IsNullOrEmpty(sprache) ? CultureInfo.CurrentUICulture : CultureInfo.GetCultureInfo(sprache);
+            try
+            {
+                _Kultur = string.IsNullOrEmpty(sprache) ? CultureInfo.CurrentUICulture : CultureInfo.GetCultureInfo(sprache);
+            }
+            catch (CultureNotFoundException)
+            {
+                _Kultur = CultureInfo.CurrentUICulture;
+            }
         }
     }
 }
