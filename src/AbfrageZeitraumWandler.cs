@@ -130,13 +130,15 @@ namespace GlobaleDefinitionen
 
         /// <summary>
         /// Same length rule, counted from the first of the previous month. This month's 1st to 10th
-        /// gives tage 9, so the result is the previous month's 1st to 9th.
+        /// gives tage 9, so the result is the previous month's 1st to 9th. It ends at the previous
+        /// month's last day at the latest.
         /// </summary>
         private IZeitraum _ErmittleVormonatFuer(IZeitraum zeitraum, int tage)
         {
             var ersterTagDesVormonats = _ErmittleErstenTagDesMonatsFuer(zeitraum.Von.AddMonths(-1));
             var bisDerVormonat = ersterTagDesVormonats.AddDays(tage - 1);
-            return _ErstelleZeitraumFuer(ersterTagDesVormonats, bisDerVormonat);
+            var letzterTagDesVormonats = _ErmittleLetztenTagDesMonatsFuer(ersterTagDesVormonats);
+            return _ErstelleZeitraumFuer(ersterTagDesVormonats, bisDerVormonat > letzterTagDesVormonats ? letzterTagDesVormonats : bisDerVormonat);
         }
 
         private IZeitraum _ErmittleDiesesJahr()
@@ -168,9 +170,9 @@ namespace GlobaleDefinitionen
             return _ErstelleZeitraumFuer(saison.sais_von, _FangeZukuenftigesDatumAb(saison.sais_von.AddDays(tage - 1)));
         }
 
-        private bool _HeuteIstSonntag()
+        private bool _IstSonntag(DateTime datum)
         {
-            return _AktuellesDatum().DayOfWeek.Equals(DayOfWeek.Sunday);
+            return datum.DayOfWeek.Equals(DayOfWeek.Sunday);
         }
 
         private DateTime _ErmittleMontagDieserWoche()
@@ -192,17 +194,16 @@ namespace GlobaleDefinitionen
         {
             // DayOfWeek counts Sunday as 0, so 1 - day moves Monday to Saturday back to their own
             // Monday; Thursday (4), for example, goes back 3 days. A Sunday would move forward to
-            // the next Monday, hence the -6 branch. That branch tests today, not datum.
-            return _HeuteIstSonntag() ? datum.AddDays(-6) : datum.AddDays(1 - Convert.ToInt32(datum.DayOfWeek));
+            // the next Monday, hence the -6 branch.
+            return _IstSonntag(datum) ? datum.AddDays(-6) : datum.AddDays(1 - Convert.ToInt32(datum.DayOfWeek));
         }
 
         private DateTime _ErmittleNaechstliegendenMontagFuer(IZeitraum zeitraum)
         {
             var datum = zeitraum.Von;
-            // Monday to Thursday go back to their own Monday, and Friday and Saturday (5, 6) move
-            // on to the next one. Sunday (0) also reaches the next Monday via 1 - 0 when today is
-            // not Sunday. The result is the Monday nearest to Von.
-            if ((int)datum.DayOfWeek > 4)
+            // Monday to Thursday go back to their own Monday, and Friday to Sunday move on to the
+            // next one. The result is the Monday nearest to Von.
+            if ((int)datum.DayOfWeek > 4 || _IstSonntag(datum))
                 return _ErmittleMontagAusWocheMit(zeitraum.Von).AddDays(7);
             return _ErmittleMontagAusWocheMit(zeitraum.Von);
         }
@@ -310,14 +311,14 @@ namespace GlobaleDefinitionen
                 case AbfrageZeitraum.AktuelleSaison:
                     return _ErmittleVorSaisonzeitraumAus(vorSaison, anzahlTage);
                 case AbfrageZeitraum.DieseWoche:
-                    var aktuelleWoche = _ErmittleDieseWoche();
-                    return _ErmittleVorwocheFuer(aktuelleWoche, anzahlTage);
+                    var vorwoche = _ErmittleLetzteWoche();
+                    return _ErmittleVorwocheFuer(vorwoche, _ErmittleAnzahlTageIn(zeitraum));
                 case AbfrageZeitraum.LetzteWoche:
                     var letzteWoche = _ErmittleVorletzteWoche();
                     return _ErmittleVorwocheVon(letzteWoche);
                 case AbfrageZeitraum.DiesenMonat:
-                    var aktuellerMonat = _ErmittleDiesenMonat();
-                    return _ErmittleVormonatFuer(aktuellerMonat, anzahlTage);
+                    var vormonat = _ErmittleLetztenMonat();
+                    return _ErmittleVormonatFuer(vormonat, _ErmittleAnzahlTageIn(zeitraum));
                 case AbfrageZeitraum.LetztenMonat:
                     var letzterMonat = _ErmittleVorletztenMonat();
                     return _ErmittleVormonatVon(letzterMonat);

@@ -49,16 +49,16 @@ namespace GlobaleDefinitionen
             // Both periods are taken from the filter list first; on failure ZeitraumFilter keeps
             // whatever it held before.
             if (!ErstelleFuer(feldname, liste, vergleichszeitraum)) return false;
-            // The lower bound is exclusive (GroesserAls) and the upper bound inclusive, so two
-            // adjacent periods never share a timestamp.
+            // Both bounds are inclusive; Bis ends at 23:59:59 and the next period starts at 00:00,
+            // so two adjacent periods never share a timestamp.
             ZeitraumFilter = new List<Filterkriterium>
             {
-                _ErstelleFilterKriteriumFuerDatum(Operator.GroesserAls, ZeitraumAktuell.Von),
+                _ErstelleFilterKriteriumFuerDatum(Operator.GroesserGleich, ZeitraumAktuell.Von),
                 _ErstelleFilterKriteriumFuerDatum(Operator.KleinerGleich, ZeitraumAktuell.Bis)
             };
             if (ZeitraumVergleich != null)
             {
-                ZeitraumFilter.Add(_ErstelleFilterKriteriumFuerDatum(Operator.GroesserAls, ZeitraumVergleich.Von));
+                ZeitraumFilter.Add(_ErstelleFilterKriteriumFuerDatum(Operator.GroesserGleich, ZeitraumVergleich.Von));
                 ZeitraumFilter.Add(
                     _ErstelleFilterKriteriumFuerDatum(Operator.KleinerGleich, ZeitraumVergleich.Bis));
             }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using GlobaleDefinitionen;
 using Xunit;
 
@@ -66,9 +68,25 @@ namespace GlobaleDefinitionen.Tests
             Assert.Equal(new DateTime(2023, 3, 15) + _TagesEnde, ersteller.ZeitraumAktuell.Bis);
             Assert.Equal(new DateTime(2022, 3, 1), ersteller.ZeitraumVergleich.Von);
             Assert.Equal(4, ersteller.ZeitraumFilter.Count);
-            Assert.Equal(Operator.GroesserAls, ersteller.ZeitraumFilter[0].Operator);
+            Assert.Equal(Operator.GroesserGleich, ersteller.ZeitraumFilter[0].Operator);
             Assert.Equal(new DateTime(2023, 3, 1), ersteller.ZeitraumFilter[0].Wert);
             Assert.Equal(Operator.KleinerGleich, ersteller.ZeitraumFilter[1].Operator);
+        }
+
+        [Fact]
+        public void Beide_Untergrenzen_schliessen_den_ersten_Tag_ein()
+        {
+            var liste = new List<Filterkriterium>
+            {
+                Filterkriterium.FilterkriteriumFuer(Filtertyp.Tabellenfilter, Operator.GroesserGleich, "bkor_datum", new DateTime(2026, 3, 1)),
+                Filterkriterium.FilterkriteriumFuer(Filtertyp.Tabellenfilter, Operator.KleinerGleich, "bkor_datum", new DateTime(2026, 3, 15))
+            };
+            var ersteller = new ZeitraumErsteller();
+
+            Assert.True(ersteller.ErstelleFilterkriterienFuer("bkor_datum", liste, Vergleichszeitraum.Vorjahreszeitraum));
+
+            Assert.Equal(new[] { Operator.GroesserGleich, Operator.KleinerGleich, Operator.GroesserGleich, Operator.KleinerGleich },
+                         ersteller.ZeitraumFilter.Select(f => f.Operator));
         }
 
         [Fact]
@@ -144,6 +162,41 @@ namespace GlobaleDefinitionen.Tests
             Assert.Equal(new DateTime(2023, 3, 15) + _TagesEnde, zeitraum.LiesStatementParameter()["@DatumBis2"]);
             Assert.Throws<ArgumentOutOfRangeException>(() => zeitraum.SetzeStatementFuerZeitraumNummer(4));
             Assert.Equal("(bkor_datum >= @DatumVon2 AND bkor_datum < @DatumBis2 AND bkor_jzkz = 0)", zeitraum.LiesStatementTeil());
+        }
+
+        private static void _PruefeVergleich(string heute, AbfrageZeitraum abfrageZeitraum, Vergleichszeitraum vergleichszeitraum, string von, string bis)
+        {
+            var wandler = new AbfrageZeitraumWandler();
+            typeof(AbfrageZeitraumWandler).GetField("_AktuellesDatum", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(wandler, (Func<DateTime>)(() => DateTime.Parse(heute)));
+            var zeitraum = wandler.WandleAbfrageZeitraum("bkor_datum", abfrageZeitraum, null);
+
+            var vergleich = wandler.WandleVergleichszeitraum(zeitraum, abfrageZeitraum, vergleichszeitraum, null);
+
+            Assert.Equal(DateTime.Parse(von), vergleich.Von);
+            Assert.Equal(DateTime.Parse(bis) + _TagesEnde, vergleich.Bis);
+        }
+
+        [Theory]
+        [InlineData("2026-12-19", "2025-12-20")]
+        [InlineData("2026-12-20", "2025-12-21")]
+        public void Vorjahreswoche_beginnt_auch_sonntags_am_naechstliegenden_Montag(string heute, string bis)
+        {
+            _PruefeVergleich(heute, AbfrageZeitraum.DieseWoche, Vergleichszeitraum.Vorjahreszeitraum, "2025-12-15", bis);
+        }
+
+        [Theory]
+        [InlineData(AbfrageZeitraum.DieseWoche, "2026-11-30", "2026-12-02")]
+        [InlineData(AbfrageZeitraum.DiesenMonat, "2026-10-01", "2026-10-16")]
+        public void Vorvorperiode_liegt_vor_der_Vorperiode_und_ist_so_lang_wie_der_Zeitraum(AbfrageZeitraum abfrageZeitraum, string von, string bis)
+        {
+            _PruefeVergleich("2026-12-16", abfrageZeitraum, Vergleichszeitraum.Vorvorperiode, von, bis);
+        }
+
+        [Fact]
+        public void Vorperiode_endet_spaetestens_am_letzten_Tag_des_Vormonats()
+        {
+            _PruefeVergleich("2027-03-31", AbfrageZeitraum.DiesenMonat, Vergleichszeitraum.Vorperiode, "2027-02-01", "2027-02-28");
         }
 
         [Fact]
