@@ -123,10 +123,8 @@ namespace GlobaleDefinitionen
                                                                   ObservableCollection<IPreis> positionsListe)
         {
             if (KannDerNeueGesamtRabattVerteiltWerden(neuerGesamtRabatt, positionsListe)) return;
-            ErmittleHoechstenGesamtRabattFuerDieVerteilung(positionsListe);
-            // The string passed to the resource lookup is one key, so no limit value is formatted
-            // into the message.
-            throw new Exception(string.Format(StaticsResourcen.Resourcen["Gesamtrabatt_KleinerGleich_Null, maximalGesamtRabatt"]));
+            var maximalGesamtRabatt = ErmittleHoechstenGesamtRabattFuerDieVerteilung(positionsListe);
+            throw new Exception(string.Format(StaticsResourcen.Resourcen["Gesamtrabatt_KleinerGleich_Null"], maximalGesamtRabatt));
         }
 
         private void _VerteileDenNeuenGesamtVk(decimal neuerGesamtVk, decimal alterGesamtVk, IPreis pos, bool istNetto)
@@ -197,8 +195,8 @@ namespace GlobaleDefinitionen
         private void _PruefeKannDerVkVerteiltWerden(decimal neuerGesamtVk, ObservableCollection<IPreis> positionsListe)
         {
             if (KannDerVkVerteiltWerden(neuerGesamtVk, positionsListe)) return;
-            ErmittleMindestVkFuerDieVerteilung(positionsListe);
-            throw new Exception(string.Format(StaticsResourcen.Resourcen["GesamtVk_GroesserGleich_Null, mindestVk"]));
+            var mindestVk = ErmittleMindestVkFuerDieVerteilung(positionsListe);
+            throw new Exception(string.Format(StaticsResourcen.Resourcen["GesamtVk_GroesserGleich_Null"], mindestVk));
         }
 
         private void _GleicheDenRundungsFehlerAus(decimal restGesamtVk, ObservableCollection<IPreis> positionsListe, bool istNetto)
@@ -224,10 +222,11 @@ namespace GlobaleDefinitionen
             var letzeRabattierbarePosition = positionsListe.Last(p => p.Rabattierfaehig);
             if (istNetto)
             {
-                // In the net branch only the net price is adjusted while gross is recomputed from
-                // VkIst, which this correction does not change.
-                letzeRabattierbarePosition.VkIstNetto += _RundeAufZweiStellen(differenz / letzeRabattierbarePosition.Menge);
+                letzeRabattierbarePosition.VkIst += _RundeAufZweiStellen(differenz / letzeRabattierbarePosition.Menge);
+                letzeRabattierbarePosition.VkIstNetto = letzeRabattierbarePosition.VkIst;
+                letzeRabattierbarePosition.VkIstGes += _RundeAufZweiStellen(differenz);
                 letzeRabattierbarePosition.VkIstBrutto = _RundeAufZweiStellen(_BerechneBrutto(letzeRabattierbarePosition.VkIst, letzeRabattierbarePosition.MehrwertSteuer));
+                letzeRabattierbarePosition.Rabatt = letzeRabattierbarePosition.VkAkt == 0 ? 0 : _RundeAufZweiStellen((1 - letzeRabattierbarePosition.VkIst / letzeRabattierbarePosition.VkAkt) * 100);
             }
             else
             {

@@ -108,6 +108,30 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
+        public void Abweisungen_nennen_die_Grenze()
+        {
+            var liste = _Liste(_Preis(40, 2), _Preis(25, 4), _Preis(30, 1, rabattierfaehig: false));
+
+            Assert.Contains(85.71m.ToString(), Assert.Throws<Exception>(() => liste.VerteileGesamtRabatt(90)).Message);
+            Assert.Contains("30", Assert.Throws<Exception>(() => liste.VerteileGesamtVk(new SetPreis { SetVkIst = 25 })).Message);
+        }
+
+        [Fact]
+        public void Gesamt_Vk_netto_gleicht_den_Rundungsrest_aus()
+        {
+            var letzte = _Preis(26.75m, 1);
+            letzte.MehrwertSteuer = 7;
+            var positionen = new[] { _Preis(47.60m, 2), letzte, _Preis(35.70m, 1, rabattierfaehig: false) };
+            var liste = new PreisBerechnerListe();
+            liste.InitialisierePreisBerechnerListe(new ObservableCollection<IPreis>(positionen), true);
+
+            liste.VerteileGesamtVk(new SetPreis { SetVkIst = 100 });
+
+            Assert.Equal(new[] { 16.66m, 16.66m, 17.83m }, new[] { letzte.VkIst, letzte.VkIstGes, letzte.VkIstBrutto });
+            Assert.Equal(100m, positionen.Sum(p => p.VkIstGes));
+        }
+
+        [Fact]
         public void Zusatzrabatt_nur_auf_rabattierfaehige_Positionen()
         {
             var a = _Preis(50, 1);
