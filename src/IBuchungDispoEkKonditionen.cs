@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using GlobaleDefinitionen.Buchungen;
-
 namespace GlobaleDefinitionen
 {
     /// <summary>
@@ -8,16 +5,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IBuchungDispoEkKonditionen : IBuchung
     {
-        int BestNr { get; set; }
-
-        int KeyAgru { get; set; }
-
-        byte KeyAaus { get; set; }
-
-        short LfdNr { get; set; }
-
-        string Waehrung { get; set; }
-
-        IList<BuchungDispoEkKonditionenPosition> Positionen { get; set; }
     }
 }

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-
 namespace GlobaleDefinitionen
 {
     /// <summary>
@@ -8,12 +5,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IBuchungDruck : IBuchung
     {
-        int KeyAgru { get; set; }
-
-        byte KeyAaus { get; set; }
-
-        IList<BuchungDruckPosition> Positionen { get; set; }
-
-        DateTime PreisDatum { get; set; }
     }
 }

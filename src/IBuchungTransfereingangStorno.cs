@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace GlobaleDefinitionen
 {
     /// <summary>
@@ -7,14 +5,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IBuchungTransfereingangStorno : IBuchung
     {
-        string PcName { get; set; }
-
-        bool StornoAlsRetoure { get; set; }
-
-        bool NegativerBestandErlaubt { get; set; }
-
-        byte Buchungsart { get; set; }
-
-        IList<BuchungTransfereingangPosition> Positionen { get; set; }
     }
 }

@@ -1,5 +1,3 @@
-using System;
-
 namespace GlobaleDefinitionen
 {
     /// <summary>
@@ -7,40 +5,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IBuchungVerkaufFurnituren : IBuchung
     {
-        int? KeyAgru { get; set; }
-
-        int KeyFili { get; set; }
-
-        int? Menge { get; set; }
-
-        decimal? VkAkt { get; set; }
-
-        decimal? VkIst { get; set; }
-
-        string Wetter { get; set; }
-
-        DateTime? Buchungsdatum { get; set; }
-
-        int KeyPers { get; set; }
-
-        int KeyKund { get; set; }
-
-        string Referenz { get; set; }
-
-        string Reduzierungsgrund { get; set; }
-
-        byte Kasse { get; set; }
-
-        int KeyKast { get; set; }
-
-        int BonNr { get; set; }
-
-        int BonPos { get; set; }
-
-        decimal? AgruPraemienWert { get; set; }
-
-        string AgruPraemien { get; set; }
-
-        bool PraemienStatus { get; set; }
     }
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace GlobaleDefinitionen
 {
     /// <summary>
@@ -7,12 +5,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IBuchungVerteilung : IBuchung
     {
-        string PcName { get; set; }
-
-        bool NegativerBestandErlaubt { get; set; }
-
-        IList<BuchungVerteilungPosition> Positionen { get; set; }
-
-        VertSuche AusgewaehlteVerteilung { get; set; }
     }
 }

@@ -5,14 +5,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IBuchungVerteilungPosition
     {
-        int KeyWkop { get; set; }
-
-        short KeyWpar { get; set; }
-
-        int KeyWpag { get; set; }
-
-        int KeyVert { get; set; }
-
-        int Menge { get; set; }
     }
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace GlobaleDefinitionen
 {
     /// <summary>
@@ -7,22 +5,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IBuchungWareneingangStorno : IBuchung
     {
-        byte Mandant { get; set; }
-
-        int Editor { get; set; }
-
-        int KeyAgru { get; set; }
-
-        byte KeyAaus { get; set; }
-
-        int KeyFili { get; set; }
-
-        byte DjLieferschein { get; set; }
-
-        string BkorReferenz { get; set; }
-
-        int KeyPers { get; set; }
-
-        IList<IBuchungsPosition> Positionen { get; set; }
     }
 }

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using GlobaleDefinitionen.Buchungen;
-
 namespace GlobaleDefinitionen
 {
     /// <summary>
@@ -9,24 +5,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IBuchungZugangAbgang : IBuchung
     {
-        int KeyAgru { get; set; }
-
-        byte KeyAaus { get; set; }
-
-        int KeyFili { get; set; }
-
-        byte Buchart { get; set; }
-
-        string Memo { get; set; }
-
-        DateTime Buchdatum { get; set; }
-
-        byte DjLieferschein { get; set; }
-
-        bool Bridge { get; set; }
-
-        string Buchgrund { get; set; }
-
-        IList<BuchungZugangAbgangPosition> Positionen { get; set; }
     }
 }

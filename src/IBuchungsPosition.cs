@@ -6,10 +6,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IBuchungsPosition
     {
-        byte PosRef { get; set; }
-
-        decimal Menge { get; set; }
-
-        int Key { get; set; }
     }
 }

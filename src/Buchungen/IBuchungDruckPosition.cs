@@ -5,10 +5,5 @@ namespace GlobaleDefinitionen.Buchungen
     /// </summary>
     public interface IBuchungDruckPosition
     {
-        int KeyFili { get; set; }
-
-        byte PosRef { get; set; }
-
-        decimal Menge { get; set; }
     }
 }
