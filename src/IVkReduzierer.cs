@@ -6,8 +6,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IVkReduzierer
     {
-        IKalkulationsBerechnerErzeuger KalkulationsBerechnerErzeuger { get; set; }
-        void Initialisiere(Rundungsart rundungsart, int kleinsteMuenzeinheit, KalkulationsBerechnungsart kalkulationsBerechnungsart);
-        decimal BerechneVkMit(VkReduzierungsArt art, decimal wert, decimal senkung, int rundung, decimal abzug);
     }
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace GlobaleDefinitionen
 {
     /// <summary>
@@ -7,8 +5,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IWaehrungsumrechner
     {
-        decimal Waehrungsumrechnen(decimal betrag, string vonWaehrung, string inWaehrung);
-        decimal Wechselkurs(string vonWaehrung, string inWaehrung);
-        void SetzeKursListe(IList<Kurs> kurse);
     }
 }

@@ -5,8 +5,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IXmlSerialisierer
     {
-        string Serialisiere<T>(T daten);
-
-        T DeSerialisiere<T>(string xmlString);
     }
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace GlobaleDefinitionen
 {
     /// <summary>
@@ -8,16 +6,5 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IZeitraumErsteller
     {
-        IZeitraum ZeitraumAktuell { get; }
-
-        IZeitraum ZeitraumVergleich { get; }
-
-        List<Filterkriterium> ZeitraumFilter { get; }
-
-        void SetzeSaisons(IList<Sais> saisons);
-
-        bool ErstelleFilterkriterienFuer(string feldname, IList<Filterkriterium> liste, Vergleichszeitraum vergleichszeitraum);
-
-        bool ErstelleFuer(string feldname, IList<Filterkriterium> liste, Vergleichszeitraum vergleichszeitraum);
     }
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace GlobaleDefinitionen.Auswertung
 {
     /// <summary>
@@ -8,13 +6,5 @@ namespace GlobaleDefinitionen.Auswertung
     /// </summary>
     public interface IELExcelKonfiguration
     {
-        List<ELWarengruppenKonfiguration> WgruKonfiguration { get; set; }
-        ELWarengruppenAnalyseWertZuSpalte WarengruAnalyseWertZuSpalte { get; set; }
-        ELLimitKopfZuZelle LimitKopfZuZelle { get; set; }
-        ELLimitWertZuZeile LimitWertZuZeile { get; set; }
-        int StartZeileAnalyseBlatt { get; }
-        string ExcelDatei { get; set; }
-        string LimitBlatt { get; }
-        string LimitSpalte(string wgru);
     }
 }

@@ -5,9 +5,5 @@ namespace GlobaleDefinitionen.Abbildungen.Einstellungenverwaltung
     /// </summary>
     public interface IMarktplaetzeOptionen
     {
-        string OptiWert { get; set; }
-        void SetzePropertiesAusOptiWert(string wert);
-        string SetzeOptionenAusNeueAuswahl();
-        void AktualisiereDieAttribute(Attr attr, string wert);
     }
 }
