@@ -150,7 +150,7 @@ namespace GlobaleDefinitionen.Tests
         public void Zeitraeume_mit_anderem_Ende_sind_ungleich()
         {
             var wandler = new AbfrageZeitraumWandler();
-            var maerz = wandler.ErstelleZeitraumFuer("bkor_datum", new DateTime(2023, 3, 1), new DateTime(2023, 3, 31));
+            var maerz = (Zeitraum)wandler.ErstelleZeitraumFuer("bkor_datum", new DateTime(2023, 3, 1), new DateTime(2023, 3, 31));
 
             Assert.True(maerz.IstGleich(wandler.ErstelleZeitraumFuer("bkor_datum", new DateTime(2023, 3, 1), new DateTime(2023, 3, 31))));
             Assert.False(maerz.IstGleich(wandler.ErstelleZeitraumFuer("bkor_datum", new DateTime(2023, 3, 1), new DateTime(2023, 12, 31))));
