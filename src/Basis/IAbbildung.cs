@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using GlobaleDefinitionen.Interfaces;
 
@@ -10,14 +8,10 @@ namespace GlobaleDefinitionen
     /// </summary>
     public interface IAbbildung : IAbbildungBasis, INotifyPropertyChanged
     {
-        Dictionary<string, object> ID { get; }
-
         ElementStatus Status { get; set; }
 
         bool Ausgewaehlt { get; set; }
 
         bool NichtAusgewaehlt { get; set; }
-
-        Func<Dictionary<string, object>, Type, IAbbildung> Suchen { get; set; }
     }
 }

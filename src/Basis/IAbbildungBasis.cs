@@ -9,12 +9,6 @@ namespace GlobaleDefinitionen.Interfaces
     {
         IComparable Kennzeichen { get; }
 
-        string Kennzeichentext { get; }
-
         object Schluessel { get; }
-
-        string Bezeichnung { get; }
-
-        string Anzeigetext { get; }
     }
 }

@@ -94,7 +94,7 @@ namespace GlobaleDefinitionen.Tests
         {
             var texte = new Texte(new Dictionary<string, string> { { "Abbrechen", "Abbruch" } });
 
-            var liste = typeof(DialogResult).AlsAbbildungsListe<int>(texte);
+            var liste = typeof(DialogResult).AlsAbbildungsListe<int>(texte).Cast<Interfaces.EnumAbbildung>();
 
             Assert.Equal(new IComparable[] { 0, 1, 2 }, liste.Select(x => x.Kennzeichen));
             Assert.Equal(new[] { "Ok", "Abbruch", "Nein" }, liste.Select(x => x.Bezeichnung));
