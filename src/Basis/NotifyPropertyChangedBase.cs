@@ -66,11 +66,6 @@ namespace GlobaleDefinitionen
             return CheckPropertyChanged(Globs.GetPropertyName(eigenschaft), ref feld, ref wert);
         }
 
-        protected bool CheckPropertyChanged<T>(Expression<Func<T>> eigenschaft, ref T feld, T wert)
-        {
-            return CheckPropertyChanged(Globs.GetPropertyName(eigenschaft), ref feld, ref wert);
-        }
-
         protected static bool _IstProperty<T>(string propertyName, Expression<Func<T>> eigenschaft)
         {
             return propertyName == Globs.GetPropertyName(eigenschaft);

@@ -29,11 +29,6 @@ namespace GlobaleDefinitionen
             return fehler;
         }
 
-        public FehlerObjekt FuehrePruefungenDurch(T element)
-        {
-            return FuehrePruefungenDurch(element, string.Empty);
-        }
-
         /// <summary>
         /// Adds the errors of the whole record to Fehler.
         /// </summary>

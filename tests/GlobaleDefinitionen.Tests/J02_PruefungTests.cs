@@ -22,7 +22,8 @@ namespace GlobaleDefinitionen.Tests
             Assert.Single(pruefung.FuehrePruefungenDurch(ausfuehrung, string.Empty).Fehlermeldungen);
 
             ausfuehrung.aaus_anlagedatum = new DateTime(1949, 12, 31);
-            Assert.Equal(2, pruefung.FuehrePruefungenDurch(ausfuehrung).Fehlermeldungen.Count);
+            pruefung.Pruefe(ausfuehrung);
+            Assert.Equal(2, pruefung.Fehler.Fehlermeldungen.Count);
         }
 
         [Fact]

@@ -17,13 +17,12 @@ namespace GlobaleDefinitionen.Tests
     {
         private const string _Text = "\"((?:[^\"\\\\]|\\\\.)*)\"";
 
-        // Indexer reads of a resource manager, the keys handed to _ErstelleFehlertext and to
-        // GlobaleDefinitionenResource.HoleText, and the keys of LocalizedDescription.
+        // Indexer reads of a resource manager, the keys handed to _ErstelleFehlertext, and the keys
+        // of LocalizedDescription.
         private static readonly Regex[] _SchluesselMuster =
         {
             new Regex(@"(?:Resourcen|ResourcenManager|resourceManager)\s*\[\s*" + _Text + @"\s*\]"),
             new Regex(@"_ErstelleFehlertext\s*\(\s*" + _Text),
-            new Regex(@"HoleText\s*\(\s*" + _Text),
             new Regex(@"LocalizedDescription\s*\(\s*" + _Text + @"\s*\)"),
         };
 

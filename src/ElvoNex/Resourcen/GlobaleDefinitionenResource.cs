@@ -5,9 +5,5 @@ namespace ElvoNex.Resourcen
     /// </summary>
     public static class GlobaleDefinitionenResource
     {
-        public static string HoleText(string schluessel)
-        {
-            return StaticsResourcen.Resourcen[schluessel];
-        }
     }
 }
