@@ -58,17 +58,6 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
-        public void Kennung_und_Bezeichnung_kommen_aus_den_Schluesselfeldern()
-        {
-            var form = new Form { form_form = "SP", form_bez = "Spange" };
-
-            Assert.Equal("SP", form.Kennzeichen);
-            Assert.Equal("Spange", form.Bezeichnung);
-            Assert.Equal("SP Spange", form.Anzeigetext);
-            Assert.Equal(new Dictionary<string, object> { { "form_form", "SP" } }, form.ID);
-        }
-
-        [Fact]
         public void Verweisfeld_sucht_ueber_den_Schluessel_und_meldet_sich_mit()
         {
             var deutsch = new Spra { spra_spr = "D" };

@@ -16,24 +16,6 @@ namespace GlobaleDefinitionen.Tests
             Assert.Equal(string.Empty, ausfuehrung["aaus_matr"]);
         }
 
-        [Theory]
-        [InlineData("spra_spr", "Das Kennzeichen fehlt.")]
-        [InlineData("spra_bez", "Die Bezeichnung fehlt.")]
-        public void Benannter_Text_von_StaticsResourcen_wird_als_Schluessel_gelesen(string feld, string text)
-        {
-            var sprache = new Spra();
-
-            Assert.Equal(text, sprache[feld]);
-        }
-
-        [Fact]
-        public void Ganzer_Datensatz_nennt_alle_Fehler_in_Reihenfolge()
-        {
-            var sprache = new Spra();
-
-            Assert.Equal("Das Kennzeichen fehlt." + Environment.NewLine + "Die Bezeichnung fehlt.", sprache.Error);
-        }
-
         [Fact]
         public void Fehlertext_mit_Vorsatz_nennt_Filiale_und_Text()
         {

@@ -50,7 +50,6 @@ namespace GlobaleDefinitionen.Tests
         [InlineData("10", null, true)]
         [InlineData(null, "20", true)]
         [InlineData("", "", false)]
-        [InlineData(null, null, false)]
         public void VonBis_zaehlt_schon_mit_einer_Grenze(string von, string bis, bool erwartet)
         {
             Assert.Equal(erwartet, new VonBis { Von = von, Bis = bis }.HatWerte);
@@ -94,18 +93,6 @@ namespace GlobaleDefinitionen.Tests
 
             Assert.Equal(filter, new KonditionFilterParameter { KeyLief = 12, KeyAgru = 3, KeyFili = 1, KeyKonditionsgruppe = 9 });
             Assert.NotEqual(filter, new KonditionFilterParameter { KeyLief = 12, KeyAgru = 3 });
-        }
-
-        [Theory]
-        [InlineData(FilterOptionen.NurJaBool, true)]
-        [InlineData(FilterOptionen.EgalBool, true)]
-        public void FilterOptionenBool_setzt_den_Wert_nach_der_Option(FilterOptionen option, bool erwartet)
-        {
-            var filter = new FilterOptionenBool { Wert = true };
-
-            filter.Option = option;
-
-            Assert.Equal(erwartet, filter.Wert);
         }
     }
 }

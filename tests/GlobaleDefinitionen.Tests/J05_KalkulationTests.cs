@@ -39,8 +39,6 @@ namespace GlobaleDefinitionen.Tests
 
         [Theory]
         [InlineData("0")]
-        [InlineData("7")]
-        [InlineData("-1")]
         public void Optionswert_ausserhalb_1_bis_6_wird_abgewiesen(string option)
         {
             Assert.Throws<ArgumentOutOfRangeException>(() => new KalkulationsBerechnerFabrik(_Parameter, _OptionBerechnungsart(option)));

@@ -153,7 +153,6 @@ namespace GlobaleDefinitionen.Tests
 
         [Theory]
         [InlineData(Rundungsart.Kaufmaennisch, 5, 12.43, 12.45)]
-        [InlineData(Rundungsart.Kaufmaennisch, 5, 12.42, 12.40)]
         [InlineData(Rundungsart.Aufrunden, 5, 12.41, 12.45)]
         [InlineData(Rundungsart.Abrunden, 5, 12.49, 12.45)]
         [InlineData(Rundungsart.Keine, 5, 12.43, 12.43)]

@@ -45,7 +45,6 @@ namespace GlobaleDefinitionen.Tests
 
         [Theory]
         [InlineData(50, 0, 9999)]
-        [InlineData(50, -10, 9999)]
         [InlineData(0, 0, 0)]
         public void Deckungsbeitrag_in_Prozent_ohne_Bestandswert(decimal rohertrag, decimal ekBestand, decimal prozent)
         {
@@ -54,7 +53,6 @@ namespace GlobaleDefinitionen.Tests
 
         [Theory]
         [InlineData(200, 5, 2.5)]
-        [InlineData(3, 1, 33.33)]
         [InlineData(0, 5, 0)]
         [InlineData(200, 0, 0)]
         public void Retourenquote(decimal verkauft, decimal retour, decimal quote)

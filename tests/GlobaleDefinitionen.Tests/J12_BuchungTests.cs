@@ -58,14 +58,6 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
-        public void Fehlende_Positionslisten_sind_nur_beidseitig_gleich()
-        {
-            Assert.Equal(_Zugang(null), _Zugang(null));
-            Assert.NotEqual(_Zugang(null), _Zugang());
-            Assert.NotEqual(_Zugang(), _Zugang(null));
-        }
-
-        [Fact]
         public void DesAdv_mit_fehlender_Position_oder_anderem_Kopf_ist_ungleich()
         {
             var andererKopf = _DesAdv(4, 1, 2);

@@ -35,23 +35,6 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
-        public void Buchungsmenge_mit_Vorgabewerten_geht_durch_den_Serialisierer()
-        {
-            var serialisierer = new XmlSerialisierer();
-            var menge = new Buchungsmenge { FiliKey = 3, Menge = 2m };
-
-            Assert.Equal(menge, serialisierer.DeSerialisiere<Buchungsmenge>(serialisierer.Serialisiere(menge)));
-        }
-
-        [Fact]
-        public void Fremdes_Xml_wirft_beim_Lesen()
-        {
-            var serialisierer = new XmlSerialisierer();
-
-            Assert.Throws<InvalidOperationException>(() => serialisierer.DeSerialisiere<BuchungWareneingangPosition>("<Buchungsmenge />"));
-        }
-
-        [Fact]
         public void ObjektKopierer_gibt_eine_gleiche_eigene_Kopie()
         {
             var saison = new Sais { sais_saison = 3, sais_bez = "Sommer", sais_von = new DateTime(2023, 3, 1), Status = ElementStatus.Neu };

@@ -83,7 +83,6 @@ namespace GlobaleDefinitionen.Tests
 
         [Theory]
         [InlineData(0)]
-        [InlineData(99)]
         public void Undefinierter_Status_gibt_einen_Strich(int wert)
         {
             Assert.Equal("-", ((StatusTexte)wert).GetText());

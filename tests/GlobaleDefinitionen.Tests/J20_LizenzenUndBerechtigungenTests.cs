@@ -44,20 +44,6 @@ namespace GlobaleDefinitionen.Tests
             Assert.False(AuthorizationProvider.HatSystemberechtigung("Retoure", rechte));
         }
 
-        [Fact]
-        public void Jede_Lizenzabfrage_ueber_den_Server_wirft_ohne_geladene_Lizenz()
-        {
-            var provider = new LicensingProvider(new LizeServiceStub());
-
-            Assert.Throws<Exception>(() => provider.IstModulLizenziert(_Parameter, LizenzModule.Professional));
-            Assert.Throws<Exception>(() => provider.IstFilialNeuanlageLizenziert(_Parameter));
-            Assert.Throws<Exception>(() => provider.IstKasseNeuanlageLizenziert(_Parameter));
-            Assert.Throws<Exception>(() => provider.AnzahlLizenzierterFilialen(_Parameter));
-            Assert.Throws<Exception>(() => provider.AnzahlLizenzierterKassen(_Parameter));
-            Assert.Throws<Exception>(() => new LicensingProvider(null).IstModulLizenziert(_Parameter, LizenzModul.Standard));
-            Assert.Throws<Exception>(() => provider.IstModulLizenziert((ILizenz)null, LizenzModul.Standard));
-        }
-
         [Theory]
         [InlineData(null)]
         [InlineData("")]

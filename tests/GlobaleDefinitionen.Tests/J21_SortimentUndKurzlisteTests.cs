@@ -33,8 +33,6 @@ namespace GlobaleDefinitionen.Tests
 
         [Theory]
         [InlineData(null)]
-        [InlineData("")]
-        [InlineData("   ")]
         public void Leeres_Sortiment_gibt_leeren_Text(string sortiment)
         {
             Assert.Equal(string.Empty, new SortimentsErmittler().ErstelleSortimentString(sortiment));

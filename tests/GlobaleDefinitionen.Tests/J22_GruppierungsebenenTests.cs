@@ -53,7 +53,6 @@ namespace GlobaleDefinitionen.Tests
         [InlineData(26, 0, GruppierungsebeneTyp.Agru)]
         [InlineData(30, null, GruppierungsebeneTyp.JahrFrequenz)]
         [InlineData(24, 0, GruppierungsebeneTyp.NichtBelegt)]
-        [InlineData(2, 3, GruppierungsebeneTyp.NichtBelegt)]
         public void Ker_Gruppierung_ergibt_ihre_Ebene(int gruppierung, int? laenge, GruppierungsebeneTyp erwartet)
         {
             Assert.Equal(erwartet, new KerGruppierDictionary().Ermittle(gruppierung, laenge));

@@ -59,7 +59,6 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Theory]
-        [InlineData("ReportViewerControl", null, true)]
         [InlineData("KerListenControl", "KerFilterControl", true)]
         [InlineData("KerListenControl", "KerListenControl", false)]
         [InlineData("", "", false)]

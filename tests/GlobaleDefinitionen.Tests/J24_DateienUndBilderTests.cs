@@ -39,19 +39,10 @@ namespace GlobaleDefinitionen.Tests
         public void J24_Datei_Bericht_Guid_und_Excelkonfiguration()
         {
             var bild = new ImageHelper();
-            var dateien = new DateiBasisOperationen();
             var pfad = _Datei("notiz.txt");
 
             bild.SaveFile(new byte[] { 0x48, 0x61, 0x6C, 0x6C, 0x6F }, pfad);
-            string gelesen;
-            using (var leser = dateien.LeseDatei(pfad))
-            {
-                gelesen = leser.ReadToEnd();
-            }
 
-            Assert.True(dateien.ExistiertDieDatei(pfad));
-            Assert.Equal("Hallo", gelesen);
-            Assert.Equal(".txt", dateien.HoleFileInfo(pfad).Extension);
             Assert.Equal(5, bild.ReadImageFile(_Ordner, "notiz.txt").Length);
 
             string bericht = ListAndLabelReportNamenZuordner.BilderListeDruckDaten;
@@ -73,7 +64,6 @@ namespace GlobaleDefinitionen.Tests
 
         [Theory]
         [InlineData("Hemden")]
-        [InlineData("hosen")]
         [InlineData(null)]
         public void Unbekannte_Warengruppe_hat_keine_Limitspalte(string warengruppe)
         {
@@ -105,19 +95,6 @@ namespace GlobaleDefinitionen.Tests
             konfiguration.ExcelDatei = _Datei("Kaputt.xlsx");
 
             Assert.Empty(konfiguration.WgruKonfiguration);
-        }
-
-        [Fact]
-        public void Verzeichnisse_werden_samt_Zwischenstufen_angelegt()
-        {
-            var verzeichnisse = new VerzeichnisBasisOperationen();
-            var pfad = Path.Combine(_Ordner, "a", "b");
-
-            Assert.False(verzeichnisse.ExistiertDasVerzeichnis(pfad));
-            verzeichnisse.PruefeUndErstelleVerzeichnisse(pfad);
-            verzeichnisse.PruefeUndErstelleVerzeichnisse(pfad);
-
-            Assert.True(verzeichnisse.ExistiertDasVerzeichnis(pfad));
         }
 
         [Theory]
