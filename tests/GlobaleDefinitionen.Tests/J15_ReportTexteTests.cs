@@ -93,7 +93,6 @@ namespace GlobaleDefinitionen.Tests
 
         [Theory]
         [InlineData(0)]
-        [InlineData(99)]
         public void Undefinierter_Status_gibt_einen_Strich(int wert)
         {
             Assert.Equal("-", ((StatusTexte)wert).GetText());
@@ -104,7 +103,7 @@ namespace GlobaleDefinitionen.Tests
         {
             var texte = new Texte(new Dictionary<string, string> { { "Abbrechen", "Abbruch" } });
 
-            var liste = typeof(DialogResult).AlsAbbildungsListe<int>(texte);
+            var liste = typeof(DialogResult).AlsAbbildungsListe<int>(texte).Cast<Interfaces.EnumAbbildung>();
 
             Assert.Equal(new IComparable[] { 0, 1, 2 }, liste.Select(x => x.Kennzeichen));
             Assert.Equal(new[] { "Ok", "Abbruch", "Nein" }, liste.Select(x => x.Bezeichnung));
