@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using GlobaleDefinitionen;
 using Xunit;

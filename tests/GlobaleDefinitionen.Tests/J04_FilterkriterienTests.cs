@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using ElvoNex.GlobaleDefinitionen.Basis.SL.GlobaleDefinitionen;
 using GlobaleDefinitionen;
 using Xunit;
 
