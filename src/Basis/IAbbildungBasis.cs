@@ -3,7 +3,7 @@ using System;
 namespace GlobaleDefinitionen.Interfaces
 {
     /// <summary>
-    /// What a pick list shows of an entry: its key, its label and both together.
+    /// What a pick list reads of an entry: its key and its value.
     /// </summary>
     public interface IAbbildungBasis
     {
