@@ -67,26 +67,9 @@ namespace GlobaleDefinitionen.Tests
             Assert.Equal(new DateTime(2023, 3, 1), ersteller.ZeitraumAktuell.Von);
             Assert.Equal(new DateTime(2023, 3, 15) + _TagesEnde, ersteller.ZeitraumAktuell.Bis);
             Assert.Equal(new DateTime(2022, 3, 1), ersteller.ZeitraumVergleich.Von);
-            Assert.Equal(4, ersteller.ZeitraumFilter.Count);
-            Assert.Equal(Operator.GroesserGleich, ersteller.ZeitraumFilter[0].Operator);
-            Assert.Equal(new DateTime(2023, 3, 1), ersteller.ZeitraumFilter[0].Wert);
-            Assert.Equal(Operator.KleinerGleich, ersteller.ZeitraumFilter[1].Operator);
-        }
-
-        [Fact]
-        public void Beide_Untergrenzen_schliessen_den_ersten_Tag_ein()
-        {
-            var liste = new List<Filterkriterium>
-            {
-                Filterkriterium.FilterkriteriumFuer(Filtertyp.Tabellenfilter, Operator.GroesserGleich, "bkor_datum", new DateTime(2026, 3, 1)),
-                Filterkriterium.FilterkriteriumFuer(Filtertyp.Tabellenfilter, Operator.KleinerGleich, "bkor_datum", new DateTime(2026, 3, 15))
-            };
-            var ersteller = new ZeitraumErsteller();
-
-            Assert.True(ersteller.ErstelleFilterkriterienFuer("bkor_datum", liste, Vergleichszeitraum.Vorjahreszeitraum));
-
             Assert.Equal(new[] { Operator.GroesserGleich, Operator.KleinerGleich, Operator.GroesserGleich, Operator.KleinerGleich },
                          ersteller.ZeitraumFilter.Select(f => f.Operator));
+            Assert.Equal(new DateTime(2023, 3, 1), ersteller.ZeitraumFilter[0].Wert);
         }
 
         [Fact]
