@@ -28,6 +28,12 @@ namespace GlobaleDefinitionen
 
         #region Konstruktoren
 
+        public BasispfadErmittler()
+            : this(new OptiImplementation(),
+                new VerzeichnisBasisOperationen())
+        {
+        }
+
         public BasispfadErmittler(
             IOptiService optiImplementation,
             IVerzeichnisBasisOperationen verzeichnisBasisOperationen)

@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 using GlobaleDefinitionen;
-using GlobaleDefinitionen.Stubs;
+using Implementationen;
 
 namespace Beispiel
 {
     /// <summary>
     /// Calls the library as a client would: validates an address, calculates a sale price with the
     /// method that the options name, converts an amount and parses a typed article entry. The
-    /// options come from the server's stand-in in stubs/.
+    /// options come from OptiImplementation, the stand-in for the server in stubs/.
     /// </summary>
     public static class Program
     {
@@ -18,7 +18,7 @@ namespace Beispiel
             Console.WriteLine("Adresse ohne Ort: " + adresse["adre_ort"]);
 
             var parameter = new ServerParameter { Mandant = 1, UserId = 1 };
-            var optionen = new OptiServiceStub(new Opti { opti_option = 26, opti_userid = 0, opti_wert = ((int)KalkulationsBerechnungsart.AufschlagNetto).ToString() });
+            var optionen = new OptiImplementation(new Opti { opti_option = 26, opti_userid = 0, opti_wert = ((int)KalkulationsBerechnungsart.AufschlagNetto).ToString() });
             var berechner = new KalkulationsBerechnerFabrik(parameter, () => { }, optionen).ErzeugeKalkulationsBerechner();
             Console.WriteLine("Vk aus Ek 80,00 netto und 25 % Aufschlag: " + berechner.BerechneVk(80m, 0m, 25m));
 

@@ -24,6 +24,10 @@ namespace Implementationen
     
     #region Konstruktoren
 
+    public BildpfadOrganisator() : 
+            this(new OptiImplementation(),  new VerzeichnisBasisOperationen()) 
+    {}
+
     public BildpfadOrganisator(IOptiService optiService,
                 IVerzeichnisBasisOperationen verzeichnisBasisOperationen)
     {

@@ -1,6 +1,6 @@
 using System;
 using GlobaleDefinitionen;
-using GlobaleDefinitionen.Stubs;
+using Implementationen;
 using Xunit;
 
 namespace GlobaleDefinitionen.Tests
@@ -9,9 +9,9 @@ namespace GlobaleDefinitionen.Tests
     {
         private static readonly ServerParameter _Parameter = new ServerParameter { Mandant = 1, UserId = 5 };
 
-        private static OptiServiceStub _OptionBerechnungsart(string wert)
+        private static OptiImplementation _OptionBerechnungsart(string wert)
         {
-            return new OptiServiceStub(new Opti { opti_option = 26, opti_userid = 0, opti_wert = wert });
+            return new OptiImplementation(new Opti { opti_option = 26, opti_userid = 0, opti_wert = wert });
         }
 
         [Theory]
@@ -47,7 +47,7 @@ namespace GlobaleDefinitionen.Tests
         [Fact]
         public void Unbekannte_Berechnungsart_wird_abgewiesen()
         {
-            var fabrik = new KalkulationsBerechnerFabrik(_Parameter, new OptiServiceStub(), KalkulationsBerechnungsart.SpanneNetto);
+            var fabrik = new KalkulationsBerechnerFabrik(_Parameter, new OptiImplementation(), KalkulationsBerechnungsart.SpanneNetto);
 
             Assert.IsType<KalkulationsBerechnerSpanneNetto>(fabrik.ErzeugeKalkulationsBerechner());
             Assert.Throws<ArgumentOutOfRangeException>(() => fabrik.ErzeugeKalkulationsBerechner(null));

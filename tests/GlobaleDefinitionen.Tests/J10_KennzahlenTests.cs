@@ -1,5 +1,5 @@
 using GlobaleDefinitionen;
-using GlobaleDefinitionen.Stubs;
+using Implementationen;
 using Xunit;
 
 namespace GlobaleDefinitionen.Tests
@@ -21,7 +21,7 @@ namespace GlobaleDefinitionen.Tests
         [Fact]
         public void Sollbestand_mit_der_Kalkulation_aus_Option_26()
         {
-            var optionen = new OptiServiceStub(new Opti { opti_option = 26, opti_wert = "1" });
+            var optionen = new OptiImplementation(new Opti { opti_option = 26, opti_wert = "1" });
 
             var berechner = new KennzahlenBerechnerMitKalkulation(new ServerParameter(), optionen);
 

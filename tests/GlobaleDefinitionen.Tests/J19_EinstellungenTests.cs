@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using GlobaleDefinitionen;
 using GlobaleDefinitionen.Einstellungenverwaltung;
 using GlobaleDefinitionen.Extensions;
-using GlobaleDefinitionen.Stubs;
+using Implementationen;
 using Xunit;
 
 namespace GlobaleDefinitionen.Tests
@@ -19,7 +19,7 @@ namespace GlobaleDefinitionen.Tests
         [Fact]
         public void J19_Bezeichnung_einer_Eigenschaft_aus_den_Optionen()
         {
-            var optionen = new OptiServiceStub(_Option(522, 0, "Schaftweite"), _Option(523, 0, ""), _Option(26, 0, "1"));
+            var optionen = new OptiImplementation(_Option(522, 0, "Schaftweite"), _Option(523, 0, ""), _Option(26, 0, "1"));
             var gemeldet = 0;
 
             var bereitsteller = new EigenschaftsBezeichnungsBereitsteller(_Parameter, optionen, () => gemeldet++);
@@ -34,7 +34,7 @@ namespace GlobaleDefinitionen.Tests
         [Fact]
         public void Leerer_Originaltext_einer_benannten_Eigenschaft_wird_abgewiesen()
         {
-            var bereitsteller = new EigenschaftsBezeichnungsBereitsteller(_Parameter, new OptiServiceStub(_Option(522, 0, "Schaftweite")));
+            var bereitsteller = new EigenschaftsBezeichnungsBereitsteller(_Parameter, new OptiImplementation(_Option(522, 0, "Schaftweite")));
 
             Assert.Throws<System.ArgumentNullException>(() => bereitsteller.ErmittelBezeichnung(GruppierungsebeneTyp.Weite, ""));
             Assert.Equal("", bereitsteller.ErmittelBezeichnung(GruppierungsebeneTyp.Farbe, ""));

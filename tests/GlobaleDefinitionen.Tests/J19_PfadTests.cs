@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GlobaleDefinitionen;
-using GlobaleDefinitionen.Stubs;
 using Implementationen;
 using Xunit;
 
@@ -26,11 +25,11 @@ namespace GlobaleDefinitionen.Tests
         public void Basispfad_aus_Option_5003_wird_angelegt()
         {
             var verzeichnisse = new Verzeichnisse();
-            var ermittler = new BasispfadErmittler(new OptiServiceStub(_Option(5003, 0, @"D:\Transfer")), verzeichnisse);
+            var ermittler = new BasispfadErmittler(new OptiImplementation(_Option(5003, 0, @"D:\Transfer")), verzeichnisse);
 
             Assert.Equal(@"D:\Transfer", ermittler.ErmittleBasisPfad(_Parameter));
             Assert.Equal(new[] { @"D:\Transfer" }, verzeichnisse.Vorhanden);
-            Assert.Throws<System.IO.InvalidDataException>(() => new BasispfadErmittler(new OptiServiceStub(), verzeichnisse).ErmittleBasisPfad(_Parameter));
+            Assert.Throws<System.IO.InvalidDataException>(() => new BasispfadErmittler(new OptiImplementation(), verzeichnisse).ErmittleBasisPfad(_Parameter));
             Assert.Throws<System.ArgumentNullException>(() => ermittler.ErmittleBasisPfad(null));
         }
 
@@ -43,7 +42,7 @@ namespace GlobaleDefinitionen.Tests
         {
             var verzeichnisse = new Verzeichnisse();
             verzeichnisse.Vorhanden.Add(@"D:\Bilder\");
-            var optionen = option == null ? new OptiServiceStub() : new OptiServiceStub(_Option(Opti._5000_Mandant_Bild_Artikelsuche_Bildpfad, 0, option));
+            var optionen = option == null ? new OptiImplementation() : new OptiImplementation(_Option(Opti._5000_Mandant_Bild_Artikelsuche_Bildpfad, 0, option));
 
             Assert.Equal(bildpfad, new BildpfadOrganisator(optionen, verzeichnisse).ErmittleBildpfad(_Parameter));
         }

@@ -1,6 +1,6 @@
 using System;
 using GlobaleDefinitionen.GlobaleDefinitionen;
-using GlobaleDefinitionen.Stubs;
+using Implementationen;
 using Xunit;
 
 namespace GlobaleDefinitionen.Tests
@@ -23,7 +23,7 @@ namespace GlobaleDefinitionen.Tests
         [Fact]
         public void Fabrik_benennt_die_Ebene_nach_der_Option()
         {
-            var optionen = new OptiServiceStub(new Opti { opti_option = 522, opti_userid = 0, opti_wert = "Schaftweite" });
+            var optionen = new OptiImplementation(new Opti { opti_option = 522, opti_userid = 0, opti_wert = "Schaftweite" });
             var fabrik = new GruppierungsebeneFabrik(new EigenschaftsBezeichnungsBereitsteller(new ServerParameter(), optionen));
 
             Assert.Equal("Schaftweite", fabrik.Erzeuge(GruppierungsebeneTyp.Weite).Bezeichnung);

@@ -1,22 +1,24 @@
-// Stands in for the server: an in-memory option service that answers from the options the caller
-// puts into Optionen.
+// Stands in for the server's option service: an in-memory option service that answers from the
+// options the caller puts into Optionen. The library compiles it, since its own default
+// constructors of BasispfadErmittler and BildpfadOrganisator create it.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using ElvoNex.Datenzugriff;
 using GlobaleDefinitionen;
 using GlobaleDefinitionen.Extensions;
+using GlobaleDefinitionen.Stubs;
 
-namespace GlobaleDefinitionen.Stubs
+namespace Implementationen
 {
     /// <summary>
     /// Finds an option by its number for the calling user, or else the general entry of user 0.
     /// </summary>
-    public class OptiServiceStub : IOptiService
+    public class OptiImplementation : IOptiService
     {
         public List<Opti> Optionen { get; } = new List<Opti>();
 
-        public OptiServiceStub(params Opti[] optionen)
+        public OptiImplementation(params Opti[] optionen)
         {
             Optionen.AddRange(optionen);
         }
