@@ -418,7 +418,7 @@ namespace GlobaleDefinitionen
       private decimal _VkAktBrutto;
       public decimal VkAktBrutto
       {
-         get { return _VkAkt; }
+         get { return _VkAktBrutto; }
          set { _VkAktBrutto = value; }
       }
 

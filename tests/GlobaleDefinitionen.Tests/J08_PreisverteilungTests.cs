@@ -10,30 +10,6 @@ namespace GlobaleDefinitionen.Tests
 {
     public class J08_PreisverteilungTests
     {
-        private class Preis : IPreis
-        {
-            public int Menge { get; set; }
-            public decimal Ek { get; set; }
-            public decimal EkNetto { get; set; }
-            public decimal EkBrutto { get; set; }
-            public decimal VkSoll { get; set; }
-            public decimal VkSollNetto { get; set; }
-            public decimal VkSollBrutto { get; set; }
-            public decimal VkAkt { get; set; }
-            public decimal VkAktNetto { get; set; }
-            public decimal VkAktBrutto { get; set; }
-            public decimal Rabatt { get; set; }
-            public decimal VkIst { get; set; }
-            public decimal VkIstNetto { get; set; }
-            public decimal VkIstBrutto { get; set; }
-            public decimal VkIstGes { get; set; }
-            public decimal MehrwertSteuer { get; set; }
-            public bool Rabattierfaehig { get; set; }
-            public string Reduzierungsgrund { get; set; }
-            public Action<string> BerechnungsPropertyChanged { get; set; }
-            public void FuehrePropertyChangeFuerAlleAnzeigefelderAus() { }
-        }
-
         private class SetPreis : ISetPreis
         {
             public decimal SetVkAkt { get; set; }
@@ -45,12 +21,12 @@ namespace GlobaleDefinitionen.Tests
             public void FuehrePropertyChangeFuerAlleAnzeigefelderAus() { }
         }
 
-        private static Preis _Preis(decimal vkBrutto, int menge, bool rabattierfaehig = true)
+        private static VerkaufsErfassung _Preis(decimal vkBrutto, int menge, bool rabattierfaehig = true)
         {
-            return new Preis { VkSollBrutto = vkBrutto, VkAktBrutto = vkBrutto, VkIstBrutto = vkBrutto, Menge = menge, MehrwertSteuer = 19, Rabattierfaehig = rabattierfaehig };
+            return new VerkaufsErfassung { VkSollBrutto = vkBrutto, VkAktBrutto = vkBrutto, VkIstBrutto = vkBrutto, Menge = menge, MehrwertSteuer = 19, Rabattierfaehig = rabattierfaehig };
         }
 
-        private static PreisBerechnerListe _Liste(params Preis[] positionen)
+        private static PreisBerechnerListe _Liste(params VerkaufsErfassung[] positionen)
         {
             var liste = new PreisBerechnerListe();
             liste.InitialisierePreisBerechnerListe(new ObservableCollection<IPreis>(positionen), false);
