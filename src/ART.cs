@@ -493,6 +493,7 @@ namespace GlobaleDefinitionen
                 NUMBER = string.Empty,
                 IdentNr = string.Empty,
                 ArtikelNr = string.Empty,
+                Barcode = string.Empty,
                 Bildname = string.Empty,
                 Bestellnummer = string.Empty,
                 Modell = string.Empty,
