@@ -138,9 +138,9 @@ namespace GlobaleDefinitionen
 			// exactly these aliases. Without the renaming, both columns would come back as
 			// grps_druck.
 			this.Add("ART.MindestGroesse", new ListenDefinition(++rang, "ming", "ming.grps_druck AS min_grps_druck", "string", string.Empty, "Artikel", "string", "MindestGroesse", false, string.Empty, false, "", false));
-			// This entry has the same display label "MindestGroesse" as ART.MindestGroesse above.
-			// Only the key and the column alias tell the two apart.
-			this.Add("ART.MaximaleGroesse", new ListenDefinition(++rang, "maxg", "maxg.grps_druck AS max_grps_druck", "string", string.Empty, "Artikel", "string", "MindestGroesse", false, string.Empty, false, "", false));
+			// This entry has its own display label "MaximaleGroesse", distinct from ART.MindestGroesse above.
+			// The key, the column alias and the label tell the two apart.
+			this.Add("ART.MaximaleGroesse", new ListenDefinition(++rang, "maxg", "maxg.grps_druck AS max_grps_druck", "string", string.Empty, "Artikel", "string", "MaximaleGroesse", false, string.Empty, false, "", false));
 
 			// This value comes from a database function, not from a stored column. It is evaluated
 			// with GETDATE() when the query runs, so the rate shown is the one valid on the day of
