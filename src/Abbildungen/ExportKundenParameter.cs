@@ -64,11 +64,9 @@ namespace GlobaleDefinitionen.Abbildungen
         {
             unchecked
             {
-                // Hashes the list references, not their contents, even though Equals compares
-                // contents.
-                var hashCode = (Bereiche != null ? Bereiche.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (Filter != null ? Filter.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (Anschriftsarten != null ? Anschriftsarten.GetHashCode() : 0);
+                // The lists are left out of the hash, because Equals compares them through an
+                // extension whose notion of equality is not visible here.
+                var hashCode = 0;
                 hashCode = (hashCode*397) ^ ExportdatumSetzen.GetHashCode();
                 return hashCode;
             }
