@@ -13,7 +13,7 @@ namespace GlobaleDefinitionen
             FehlerObjekt fehlerObjekt = new FehlerObjekt();
 
 
-            if (propertyName == "aean_ean13" || (string.IsNullOrEmpty(propertyName) && !propertyName.Equals("")))
+            if (propertyName == "aean_ean13" || string.IsNullOrEmpty(propertyName))
             {
                 if (string.IsNullOrEmpty(element.aean_ean13))
                     fehlerObjekt.Add(StaticsResourcen.Resourcen["BarcodeFehlt"]);
