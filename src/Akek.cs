@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using GlobaleDefinitionen.Extensions;
@@ -277,8 +278,8 @@ namespace GlobaleDefinitionen
 
 
         /// <summary>
-        /// This list is compared element by element in Equals through IstGleich, while GetHashCode
-        /// uses the list object's own hash code.
+        /// This list is compared element by element in Equals through IstGleich, and GetHashCode
+        /// combines the hash codes of its distinct elements.
         /// </summary>
         public System.Collections.Generic.List<int> KeyAkez 
         { 
@@ -410,7 +411,7 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ (this._Auftragssaison != null ? this._Auftragssaison.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ this._RabattWert.GetHashCode();
                 hashCode = (hashCode * 397) ^ this._EkBrutto.GetHashCode();
-                hashCode = (hashCode * 397) ^ (this._KeyAkez != null ? this._KeyAkez.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ (this._KeyAkez != null ? this._KeyAkez.Distinct().Aggregate(0, (a, k) => a ^ k.GetHashCode()) : 0);
                 hashCode = (hashCode * 397) ^ this._akek_aktiv_original.GetHashCode();
                 hashCode = (hashCode * 397) ^ this._akek_mandant.GetHashCode();
                 // The int fields are XORed in directly. For an int, this is the same value its
