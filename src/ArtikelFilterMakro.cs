@@ -102,8 +102,8 @@ namespace GlobaleDefinitionen
             {
                 int hashCode = _MakroBezeichnung != null ? _MakroBezeichnung.GetHashCode() : 0;
                 hashCode = (hashCode*397) ^ _FedasMitUntergruppen.GetHashCode();
-                // As in the base class, the list reference is hashed rather than its contents.
-                hashCode = (hashCode*397) ^ (_Filter != null ? _Filter.GetHashCode() : 0);
+                // The list contents are hashed order-insensitively, so a null list and an empty list hash the same.
+                hashCode = (hashCode*397) ^ (_Filter != null ? _Filter.Distinct().Aggregate(0, (h, f) => h ^ (ReferenceEquals(null, f) ? 0 : f.GetHashCode())) : 0);
                 hashCode = (hashCode*397) ^ _KeyFerg;
                 hashCode = (hashCode*397) ^ Mandant.GetHashCode();
                 return hashCode;
