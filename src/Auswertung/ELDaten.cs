@@ -135,9 +135,9 @@ namespace GlobaleDefinitionen.Auswertung
                 hashCode = (hashCode*397) ^ LimitPlanUmsatzEntwicklung.GetHashCode();
                 hashCode = (hashCode*397) ^ LimitPlanUmsatz.GetHashCode();
                 hashCode = (hashCode*397) ^ LimitSaisonAnteil.GetHashCode();
-                // The lists add their own GetHashCode, not a hash of their contents.
-                hashCode = (hashCode*397) ^ (LimitWarengruppen != null ? LimitWarengruppen.GetHashCode() : 0);
-                hashCode = (hashCode*397) ^ (AnalyseWarengruppen != null ? AnalyseWarengruppen.GetHashCode() : 0);
+                // The lists add only their entry count, so lists with equal contents hash alike.
+                hashCode = (hashCode*397) ^ (LimitWarengruppen != null ? LimitWarengruppen.Count : 0);
+                hashCode = (hashCode*397) ^ (AnalyseWarengruppen != null ? AnalyseWarengruppen.Count : 0);
                 return hashCode;
             }
         }
