@@ -271,6 +271,8 @@ namespace GlobaleDefinitionen
             VkIstBrutto += operand.VkIstBrutto;
             VkIstNetto += operand.VkIstNetto;
             ReduMenge += operand.ReduMenge;
+            OnlineVerkauf += operand.OnlineVerkauf;
+            OnlineRetoure += operand.OnlineRetoure;
             Kalkulation += operand.Kalkulation;
             Spanne += operand.Spanne;
             Rohertrag += operand.Rohertrag;
@@ -279,6 +281,10 @@ namespace GlobaleDefinitionen
             // gives 30 %.
             RohertragProzent =  0;
             ReduWert += operand.ReduWert;
+            ReduWertBrutto += operand.ReduWertBrutto;
+            ReduWertNetto += operand.ReduWertNetto;
+            KalkverlustBrutto += operand.KalkverlustBrutto;
+            KalkverlustNetto += operand.KalkverlustNetto;
             // Reset to 0 for the same reason as RohertragProzent.
             ReduWertProzent = 0;
             BtEk += operand.BtEk;
@@ -320,12 +326,18 @@ namespace GlobaleDefinitionen
             VkIstBrutto -= operand.VkIstBrutto;
             VkIstNetto -= operand.VkIstNetto;
             ReduMenge -= operand.ReduMenge;
+            OnlineVerkauf -= operand.OnlineVerkauf;
+            OnlineRetoure -= operand.OnlineRetoure;
             Kalkulation -= operand.Kalkulation;
             Spanne -= operand.Spanne;
             Rohertrag -= operand.Rohertrag;
             // Reset to 0 rather than reverse-computed, the same as in Addiere.
             RohertragProzent = 0;
             ReduWert -= operand.ReduWert;
+            ReduWertBrutto -= operand.ReduWertBrutto;
+            ReduWertNetto -= operand.ReduWertNetto;
+            KalkverlustBrutto -= operand.KalkverlustBrutto;
+            KalkverlustNetto -= operand.KalkverlustNetto;
             ReduWertProzent = 0;
             BtEk -= operand.BtEk;
             AvgVkBrutto -= operand.AvgVkBrutto;
