@@ -752,9 +752,9 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ _RetourenQuote.GetHashCode();
                 hashCode = (hashCode * 397) ^ _OnlineRetourenQuote.GetHashCode();
                 hashCode = (hashCode * 397) ^ (_Piktogrammdaten != null ? _Piktogrammdaten.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (NumWerte != null ? NumWerte.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ (NumWerte != null ? NumWerte.Count : 0);
                 hashCode = (hashCode * 397) ^ IstSumme.GetHashCode();
-                hashCode = (hashCode * 397) ^ (UebersichtsDaten != null ? UebersichtsDaten.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ (UebersichtsDaten != null ? UebersichtsDaten.Count : 0);
                 hashCode = (hashCode * 397) ^ (Kennzeichen != null ? Kennzeichen.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (Kennzeichentext != null ? Kennzeichentext.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (Schluessel != null ? Schluessel.GetHashCode() : 0);
