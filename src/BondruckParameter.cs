@@ -26,8 +26,8 @@ namespace GlobaleDefinitionen
                 return true;
             }
 
-            // ZudruckendeBons is compared by IstGleich, while the hash below uses the list
-            // reference and only treats null as 0.
+            // ZudruckendeBons is compared by IstGleich, while the hash below uses only the
+            // number of receipts and treats null as 0.
             return ZudruckendeBons.IstGleich(other.ZudruckendeBons) && string.Equals(ReportLayout, other.ReportLayout);
         }
 
@@ -55,7 +55,7 @@ namespace GlobaleDefinitionen
         {
             unchecked
             {
-                return ((ZudruckendeBons != null ? ZudruckendeBons.GetHashCode() : 0)*397) ^ (ReportLayout != null ? ReportLayout.GetHashCode() : 0);
+                return ((ZudruckendeBons != null ? ZudruckendeBons.Count : 0)*397) ^ (ReportLayout != null ? ReportLayout.GetHashCode() : 0);
             }
         }
 
