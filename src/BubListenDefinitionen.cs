@@ -97,7 +97,7 @@ namespace GlobaleDefinitionen
             Add(i, new ListenDefinition((short)(i++), "agru", "agru_Fedas", "string", string.Empty, "Position", "string", "Fedas"));
             Add(i, new ListenDefinition((short)(i++), "agru", "agru_warengrp", "string", string.Empty, "Position", "string", "Warengruppe"));
             Add(i, new ListenDefinition((short)(i++), "aaus", "aaus_eigenschaft1", "string", string.Empty, "Position", "string", "Originalfarbe"));
-            Add(i, new ListenDefinition((short)(i++), "argu", "agru_memo", "string", string.Empty, "Position", "string", "Bemerkung"));
+            Add(i, new ListenDefinition((short)(i++), "agru", "agru_memo", "string", string.Empty, "Position", "string", "Bemerkung"));
             Add(i, new ListenDefinition((short)(i++), "aaus", "aaus_weite", "string", string.Empty, "Position", "string", "Weite"));
             Add(i, new ListenDefinition((short)(i++), "attr", "attr_vedes_lieferantenanr", "string", string.Empty, "Position", "string", "VedesLieferantenAnr"));
             Add(i, new ListenDefinition((short)(i++), "attr", "aaus_farbe", "string", string.Empty, "Position", "string", "Farbe"));
