@@ -132,10 +132,9 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ Bestellnummer;
                 hashCode = (hashCode * 397) ^ (Waehrung != null ? Waehrung.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (Katalognummer != null ? Katalognummer.GetHashCode() : 0);
-                // Hashes the list reference, not its contents. Two instances that Equals calls
-                // equal can then get different hash codes, so these should not be used as
-                // dictionary keys or in hash sets.
-                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.GetHashCode() : 0);
+                // Hashes only the number of positions, so instances whose lists Equals calls
+                // equal by content get the same hash code.
+                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.Count : 0);
                 hashCode = (hashCode * 397) ^ KeyVert.GetHashCode();
                 hashCode = (hashCode * 397) ^ LfdNr.GetHashCode();
                 hashCode = (hashCode * 397) ^ (Warengruppe != null ? Warengruppe.GetHashCode() : 0);
