@@ -68,10 +68,9 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode*397) ^ KeyAgru;
                 hashCode = (hashCode*397) ^ KeyAaus.GetHashCode();
                 hashCode = (hashCode*397) ^ (Sortiment != null ? Sortiment.GetHashCode() : 0);
-                // The hash uses the full DateTime, time included. Two objects equal by day but
-                // with different times can therefore hash differently, so this line and the date
-                // rule in Equals must be kept in step.
-                hashCode = (hashCode*397) ^ Buchungsdatum.GetHashCode();
+                // The hash uses the same short date string as Equals, so objects equal by day
+                // hash alike. This line and the date rule in Equals must be kept in step.
+                hashCode = (hashCode*397) ^ (Buchungsdatum.HasValue ? Buchungsdatum.Value.ToShortDateString().GetHashCode() : 0);
                 return hashCode;
             }
         }
