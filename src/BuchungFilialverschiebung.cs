@@ -37,8 +37,7 @@ namespace GlobaleDefinitionen
             if (ReferenceEquals(null, other)) return false;
             if (ReferenceEquals(this, other)) return true;
             // The positions are compared through the IstGleich extension, while the hash below
-            // uses the list reference. Value-equal transfers therefore do not reliably share a
-            // hash.
+            // combines the position hashes independently of order.
             return string.Equals(PcName, other.PcName) && NegativerBestandErlaubt.Equals(other.NegativerBestandErlaubt) && Positionen.IstGleich(other.Positionen) && UeberTransferkontoBuchen.Equals(other.UeberTransferkontoBuchen);
         }
 
@@ -57,9 +56,16 @@ namespace GlobaleDefinitionen
             {
                 int hashCode = PcName != null ? PcName.GetHashCode() : 0;
                 hashCode = (hashCode * 397) ^ NegativerBestandErlaubt.GetHashCode();
-                // Hashing the list reference makes the hash differ for distinct list instances
-                // even when their contents match.
-                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.GetHashCode() : 0);
+                // The positions contribute an order-independent sum of their own hashes.
+                int positionenHash = 0;
+                if (Positionen != null)
+                {
+                    foreach (var position in Positionen)
+                    {
+                        positionenHash += position != null ? position.GetHashCode() : 0;
+                    }
+                }
+                hashCode = (hashCode * 397) ^ positionenHash;
                 hashCode = (hashCode * 397) ^ UeberTransferkontoBuchen.GetHashCode();
                 return hashCode;
             }
