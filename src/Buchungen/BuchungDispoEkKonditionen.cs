@@ -69,11 +69,24 @@ namespace GlobaleDefinitionen.Buchungen
                 hashCode = (hashCode * 397) ^ KeyAgru;
                 hashCode = (hashCode * 397) ^ KeyAaus.GetHashCode();
                 hashCode = (hashCode * 397) ^ LfdNr.GetHashCode();
-                // This is the list reference hash, while Equals compares the list contents, so
-                // equal objects may hash differently.
-                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.GetHashCode() : 0);
+                // Combines the element hashes independent of order, matching the content
+                // comparison in Equals.
+                hashCode = (hashCode * 397) ^ PositionenHash(Positionen);
                 return hashCode;
             }
+        }
+
+        private static int PositionenHash(IList<BuchungDispoEkKonditionenPosition> positionen)
+        {
+            int hash = 0;
+            if (positionen == null)
+                return hash;
+            unchecked
+            {
+                foreach (var position in positionen)
+                    hash += position?.GetHashCode() ?? 0;
+            }
+            return hash;
         }
         #endregion
     }
