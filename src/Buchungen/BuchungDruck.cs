@@ -37,9 +37,9 @@ namespace GlobaleDefinitionen.Buchungen
             {
                 var hashCode = KeyAgru;
                 hashCode = (hashCode*397) ^ KeyAaus.GetHashCode();
-                // The hash uses the list reference, so two value-equal print requests with
-                // different list instances generally hash differently.
-                hashCode = (hashCode*397) ^ (Positionen != null ? Positionen.GetHashCode() : 0);
+                // The hash combines the distinct positions regardless of order, so it matches
+                // the set comparison in Equals.
+                hashCode = (hashCode*397) ^ (Positionen != null ? Positionen.Distinct().Aggregate(0, (h, p) => h ^ (p != null ? p.GetHashCode() : 0)) : 0);
                 return hashCode;
             }
         }
