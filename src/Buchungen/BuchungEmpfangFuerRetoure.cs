@@ -43,9 +43,9 @@ namespace GlobaleDefinitionen.Buchungen
             unchecked
             {
                 int hash = (this.PcName != null ? this.PcName.GetHashCode() : 0);
-                // This is the reference hash of the list, while Equals compares the contents with
+                // The list does not enter the hash, because Equals compares its contents with
                 // IstGleich.
-                hash = (hash*397) ^ (this.Positionen != null ? this.Positionen.GetHashCode() : 0);
+                hash = (hash*397);
                 hash = (hash*397) ^ (this.NegativerBestandErlaubt.GetHashCode());
                 hash = (hash*397) ^ (this.Buchungsart.GetHashCode());
 
