@@ -33,9 +33,9 @@ namespace GlobaleDefinitionen.Buchungen
             unchecked
             {
                 int hashCode = PcName != null ? PcName.GetHashCode() : 0;
-                // The hash comes from the list reference rather than its contents, just as in the
-                // sibling class.
-                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.GetHashCode() : 0);
+                // The list is left out of the hash, since Equals compares its contents rather than
+                // its reference.
+                hashCode = hashCode * 397;
                 hashCode = (hashCode * 397) ^ NegativerBestandErlaubt.GetHashCode();
                 return hashCode;
             }
