@@ -48,8 +48,8 @@ namespace GlobaleDefinitionen.Buchungen
         {
             unchecked
             {
-                // Positionen contributes its reference hash, not the hash of its elements.
-                return ((this.PcName != null ? this.PcName.GetHashCode() : 0) * 397) ^ (this.Positionen != null ? this.Positionen.GetHashCode() : 0);
+                // Positionen are left out of the hash, as Equals compares them by content.
+                return (this.PcName != null ? this.PcName.GetHashCode() : 0) * 397;
             }
         }
 
