@@ -56,9 +56,8 @@ namespace GlobaleDefinitionen.Buchungen
             unchecked
             {
                 var hashCode = PcName != null ? PcName.GetHashCode() : 0;
-                // The list reference is hashed while IstGleich compares the contents above, so
-                // equal objects may still hash differently.
-                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.GetHashCode() : 0);
+                // Only the number of positions is hashed, since IstGleich compares the contents above.
+                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.Count : 0);
                 hashCode = (hashCode * 397) ^ StornoAlsRetoure.GetHashCode();
                 hashCode = (hashCode * 397) ^ NegativerBestandErlaubt.GetHashCode();
                 return hashCode;
