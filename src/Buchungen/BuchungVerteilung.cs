@@ -38,7 +38,7 @@ namespace GlobaleDefinitionen.Buchungen
             if (ReferenceEquals(this, other)) return true;
 
             // Positionen are compared with IstGleich, while the hash below uses the list
-            // reference.
+            // count.
             return string.Equals(this.PcName, other.PcName) && this.NegativerBestandErlaubt.Equals(other.NegativerBestandErlaubt) && this.Positionen.IstGleich(other.Positionen) && Equals(this.AusgewaehlteVerteilung, other.AusgewaehlteVerteilung);
         }
 
@@ -59,7 +59,7 @@ namespace GlobaleDefinitionen.Buchungen
             {
                 int hashCode = (this.PcName != null ? this.PcName.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ this.NegativerBestandErlaubt.GetHashCode();
-                hashCode = (hashCode * 397) ^ (this.Positionen != null ? this.Positionen.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ (this.Positionen != null ? this.Positionen.Count : 0);
                 hashCode = (hashCode * 397) ^ (this.AusgewaehlteVerteilung != null ? this.AusgewaehlteVerteilung.GetHashCode() : 0);
                 return hashCode;
             }
