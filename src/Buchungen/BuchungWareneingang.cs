@@ -154,12 +154,29 @@ namespace GlobaleDefinitionen.Buchungen
                 hashCode = (hashCode * 397) ^ RestDisposStornieren.GetHashCode();
                 hashCode = (hashCode * 397) ^ SaisonFortSchreiben.GetHashCode();
                 hashCode = (hashCode * 397) ^ DisposSindAbgeglichen.GetHashCode();
-                // This is the hash of the list reference, not of its items, while Equals compares
-                // the items; two receipts that are equal by content but hold different list
-                // instances will normally get different hash codes.
-                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.GetHashCode() : 0);
+                // The positions are hashed by their items, not by the list reference, so receipts
+                // that are equal by content get the same hash code; the item hashes are summed so
+                // that the result does not depend on their order.
+                hashCode = (hashCode * 397) ^ PositionenHash(Positionen);
                 return hashCode;
             }
+        }
+
+        private static int PositionenHash(IList<BuchungWareneingangPosition> positionen)
+        {
+            var hash = 0;
+            if (positionen != null)
+            {
+                foreach (var position in positionen)
+                {
+                    unchecked
+                    {
+                        hash += position != null ? position.GetHashCode() : 0;
+                    }
+                }
+            }
+
+            return hash;
         }
 
         /// <summary>
