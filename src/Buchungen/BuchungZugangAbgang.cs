@@ -136,10 +136,9 @@ namespace GlobaleDefinitionen.Buchungen
                 hashCode = (hashCode * 397) ^ DjLieferschein.GetHashCode();
                 hashCode = (hashCode * 397) ^ Bridge.GetHashCode();
                 hashCode = (hashCode * 397) ^ (Buchgrund != null ? Buchgrund.GetHashCode() : 0);
-                // The hash uses the list reference, while Equals compares the list contents
-                // regardless of order, so two objects that are equal by content can still hash
-                // differently.
-                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.GetHashCode() : 0);
+                // The hash combines the distinct positions regardless of order, matching the set
+                // comparison in Equals.
+                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.Distinct().Aggregate(0, (h, p) => h ^ (p != null ? p.GetHashCode() : 0)) : 0);
                 return hashCode;
             }
         }
