@@ -338,7 +338,8 @@ namespace GlobaleDefinitionen.Einstellungenverwaltung
 		public void SetzeStatusZerueck()
 		{
 			Status = ElementStatus.Datenbasis;
-			_GrundeinstellungenFilialverschiebung.Status = ElementStatus.Datenbasis;
+			if ((object)_GrundeinstellungenFilialverschiebung != null)
+				_GrundeinstellungenFilialverschiebung.Status = ElementStatus.Datenbasis;
 		}
 
 		/// <summary>
@@ -414,6 +415,7 @@ namespace GlobaleDefinitionen.Einstellungenverwaltung
 			return Equals(_GrundeinstellungenFilialverschiebung, other._GrundeinstellungenFilialverschiebung) && _Rabattmodell == other._Rabattmodell &&
 			       string.Equals(_ArtikelFormat, other._ArtikelFormat) && _RohertragProzentAusVKNetto.Equals(other._RohertragProzentAusVKNetto) &&
 			       _BerechnungVonReduzierungen.Equals(other._BerechnungVonReduzierungen) && _FilialzeilenEinfaerben.Equals(other._FilialzeilenEinfaerben) &&
+			       _VkSollAlsVkSollChargeUebernehmen.Equals(other._VkSollAlsVkSollChargeUebernehmen) &&
 			       _AvwSchnellStarten.Equals(other._AvwSchnellStarten) && _LfdNrBeiArtikelnrAenderungZuruecksetzen.Equals(other._LfdNrBeiArtikelnrAenderungZuruecksetzen) &&
 			       _SpalteWeiteBeiAuswahlDerArtikelsucheAnzeigen.Equals(other._SpalteWeiteBeiAuswahlDerArtikelsucheAnzeigen) &&
 			       _BemerkungsfeldInArtikelsucheAnzeigen.Equals(other._BemerkungsfeldInArtikelsucheAnzeigen) && _AvwDispoFiliale0Nutzen.Equals(other._AvwDispoFiliale0Nutzen) &&
@@ -463,6 +465,7 @@ namespace GlobaleDefinitionen.Einstellungenverwaltung
 				// the lowest bit at its step.
 				result = (result*397) ^ _RohertragProzentAusVKNetto.GetHashCode();
 				result = (result*397) ^ _BerechnungVonReduzierungen.GetHashCode();
+				result = (result*397) ^ _VkSollAlsVkSollChargeUebernehmen.GetHashCode();
 				result = (result*397) ^ _FilialzeilenEinfaerben.GetHashCode();
 				result = (result*397) ^ _AvwSchnellStarten.GetHashCode();
 				result = (result*397) ^ _LfdNrBeiArtikelnrAenderungZuruecksetzen.GetHashCode();
