@@ -96,9 +96,9 @@ namespace GlobaleDefinitionen
                 var hashCode = _MakroBezeichnung != null ? _MakroBezeichnung.GetHashCode() : 0;
 
                 hashCode = (hashCode*397) ^ _FedasMitUntergruppen.GetHashCode();
-                // Hashes the list reference, while Equals compares the contents. Two equal macros
-                // with different list instances can therefore get different hashes.
-                hashCode = (hashCode*397) ^ (_Filter != null ? _Filter.GetHashCode() : 0);
+                // Hashes the list contents as a set, matching Equals: order and duplicates are
+                // ignored, and a null list hashes like an empty one.
+                hashCode = (hashCode*397) ^ (_Filter != null ? _Filter.Distinct().Aggregate(0, (h, f) => h ^ (f != null ? f.GetHashCode() : 0)) : 0);
                 hashCode = (hashCode*397) ^ _KeyFerg;
                 hashCode = (hashCode*397) ^ Mandant.GetHashCode();
                 return hashCode;
