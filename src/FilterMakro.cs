@@ -96,8 +96,8 @@ namespace GlobaleDefinitionen
                 return true;
             }
             // The list check is order-insensitive and duplicate-blind, e.g. [a,a,b] equals [b,a].
-            // It throws if either _Filter is null.
-            return string.Equals(_MakroBezeichnung, other._MakroBezeichnung) && _FedasMitUntergruppen.Equals(other._FedasMitUntergruppen) && _Filter.All(other._Filter.Contains) && other._Filter.All(_Filter.Contains) && _SindDieWerteIdentisch(other) && Mandant == other.Mandant;
+            // A null _Filter equals only another null _Filter.
+            return string.Equals(_MakroBezeichnung, other._MakroBezeichnung) && _FedasMitUntergruppen.Equals(other._FedasMitUntergruppen) && (ReferenceEquals(_Filter, other._Filter) || (_Filter != null && other._Filter != null && _Filter.All(other._Filter.Contains) && other._Filter.All(_Filter.Contains))) && _SindDieWerteIdentisch(other) && Mandant == other.Mandant;
         }
 
         protected bool _SindDieWerteIdentisch(FilterMakro other)
@@ -130,9 +130,9 @@ namespace GlobaleDefinitionen
             {
                 int hashCode = _MakroBezeichnung != null ? _MakroBezeichnung.GetHashCode() : 0;
                 hashCode = (hashCode * 397) ^ _FedasMitUntergruppen.GetHashCode();
-                // Hashes the list reference, so two equal macros with different list instances
-                // usually get different hashes.
-                hashCode = (hashCode * 397) ^ (_Filter != null ? _Filter.GetHashCode() : 0);
+                // Hashes the distinct list elements order-insensitively, matching the list check
+                // in Equals.
+                hashCode = (hashCode * 397) ^ (_Filter != null ? _Filter.Distinct().Aggregate(0, (h, f) => h ^ (f != null ? f.GetHashCode() : 0)) : 0);
                 hashCode = (hashCode * 397) ^ Mandant.GetHashCode();
                 return hashCode;
             }
