@@ -144,9 +144,8 @@ namespace GlobaleDefinitionen
         {
             get { return _Aktion; }
 
-            // The change notice uses the name "Aktionen", not the property name "Aktion", so
-            // listeners watching "Aktion" get nothing.
-            set { CheckPropertyChanged("Aktionen", ref _Aktion, ref value); }
+            // The change notice uses the property name "Aktion".
+            set { CheckPropertyChanged("Aktion", ref _Aktion, ref value); }
         }
 
         public bool Geschlecht
@@ -245,8 +244,7 @@ namespace GlobaleDefinitionen
             {
                 return true;
             }
-            // Geschlecht, Reduzierung and Aktionsgrund are not compared; instances differing only
-            // there count as equal.
+            // All selection flags and the Mandant are compared.
             return _Farbe.Equals(other._Farbe) 
                 && _Warengruppe.Equals(other._Warengruppe) 
                 && _Hersteller.Equals(other._Hersteller) 
@@ -268,6 +266,9 @@ namespace GlobaleDefinitionen
                 && _Kundeneigenschaft3.Equals(other._Kundeneigenschaft3) 
                 && _Kundeneigenschaft4.Equals(other._Kundeneigenschaft4) 
                 && _Kundeneigenschaft5.Equals(other._Kundeneigenschaft5) 
+                && _Geschlecht.Equals(other._Geschlecht) 
+                && _Reduzierung.Equals(other._Reduzierung) 
+                && _Aktionsgrund.Equals(other._Aktionsgrund) 
                 && Mandant == other.Mandant;
         }
 
@@ -289,7 +290,7 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// Leaves out the same three flags as Equals, so equal instances still get equal hashes.
+        /// Uses the same fields as Equals, so equal instances get equal hashes.
         /// </summary>
         public override int GetHashCode()
         {
@@ -316,6 +317,9 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode*397) ^ _Kundeneigenschaft3.GetHashCode();
                 hashCode = (hashCode*397) ^ _Kundeneigenschaft4.GetHashCode();
                 hashCode = (hashCode*397) ^ _Kundeneigenschaft5.GetHashCode();
+                hashCode = (hashCode*397) ^ _Geschlecht.GetHashCode();
+                hashCode = (hashCode*397) ^ _Reduzierung.GetHashCode();
+                hashCode = (hashCode*397) ^ _Aktionsgrund.GetHashCode();
                 hashCode = (hashCode*397) ^ Mandant.GetHashCode();
                 return hashCode;
             }
