@@ -42,7 +42,7 @@ namespace GlobaleDefinitionen
     [IgnoreDataMember]
     public int KennzeichenInt => Convert.ToInt32(form_form);
     [IgnoreDataMember]
-    public bool IstString => form_form.GetType() == typeof(string);
+    public bool IstString => form_form?.GetType() == typeof(string);
     [IgnoreDataMember]
     public override object Schluessel => form_form;
     [IgnoreDataMember]
