@@ -50,9 +50,9 @@ namespace GlobaleDefinitionen
       {
          get
          {
-            // The cast to string throws if SelectedValue holds a non-string value, such as a boxed
-            // number.
-            return Werte.Count > 0 && !string.IsNullOrEmpty((string)_Werte[0].Wert);
+            // SelectedValue may hold a non-string value, such as a boxed number, so its text form
+            // is checked.
+            return Werte.Count > 0 && !string.IsNullOrEmpty(_Werte[0].Wert?.ToString());
          }
       }
    }
