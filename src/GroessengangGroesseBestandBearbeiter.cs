@@ -23,10 +23,10 @@ namespace GlobaleDefinitionen
             {
                 grga = result[0],
                 groesse = result[1],
-                keyAaus = result[2],
-                keyAgru = result[3],
-                keyFiliAbg = result[4],
-                keyFiliUms = result[5]
+                keyAaus = result.Length > 2 ? result[2] : string.Empty,
+                keyAgru = result.Length > 3 ? result[3] : string.Empty,
+                keyFiliAbg = result.Length > 4 ? result[4] : string.Empty,
+                keyFiliUms = result.Length > 5 ? result[5] : string.Empty
             };
         }
 
