@@ -60,12 +60,12 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// The hash comes from the list reference, not from its contents. Two results that are
-        /// Equals can therefore have different hashes.
+        /// The hash comes from the distinct entries, combined independently of order, so results
+        /// that are Equals have the same hash.
         /// </summary>
         public override int GetHashCode()
         {
-            return Umsaetze != null ? Umsaetze.GetHashCode() : 0;
+            return Umsaetze != null ? Umsaetze.Distinct().Aggregate(0, (hash, umsatz) => hash ^ (umsatz != null ? umsatz.GetHashCode() : 0)) : 0;
         }
     }
 
