@@ -75,7 +75,7 @@ namespace GlobaleDefinitionen
     }
 
     /// <summary>
-    /// Hashes the Filter reference rather than its contents, while Equals compares contents.
+    /// Hashes the distinct Filter elements independent of order, matching how Equals compares contents.
     /// </summary>
     public override int GetHashCode()
     {
@@ -83,7 +83,7 @@ namespace GlobaleDefinitionen
       {
         var hashCode = _MakroBezeichnung != null ? _MakroBezeichnung.GetHashCode() : 0;
         hashCode = (hashCode*397) ^ _FedasMitUntergruppen.GetHashCode();
-        hashCode = (hashCode*397) ^ (_Filter != null ? _Filter.GetHashCode() : 0);
+        hashCode = (hashCode*397) ^ (_Filter != null ? _Filter.Distinct().Aggregate(0, (h, e) => h ^ (e != null ? e.GetHashCode() : 0)) : 0);
         hashCode = (hashCode*397) ^ _KeyFerg;
         hashCode = (hashCode*397) ^ Mandant.GetHashCode();
         return hashCode;
