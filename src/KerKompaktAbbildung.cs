@@ -658,9 +658,9 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ Rendite.GetHashCode();
                 hashCode = (hashCode * 397) ^ RohertragProzentVGesSumme.GetHashCode();
                 hashCode = (hashCode * 397) ^ SaisonKey.GetHashCode();
-                // Uses the dictionary reference hash, while Equals compares contents through
+                // Uses only the entry count, since Equals compares contents through
                 // IstGleich.
-                hashCode = (hashCode * 397) ^ (SortierWerte != null ? SortierWerte.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ (SortierWerte != null ? SortierWerte.Count : 0);
                 hashCode = (hashCode * 397) ^ SummenGruppeBezeichnung1.GetHashCode();
                 hashCode = (hashCode * 397) ^ SummenGruppeBezeichnung2.GetHashCode();
                 hashCode = (hashCode * 397) ^ SummenGruppeBezeichnung3.GetHashCode();
