@@ -100,9 +100,9 @@ namespace GlobaleDefinitionen
                 return true;
             }
 
-            // kond_rabatt is not compared here, so two conditions differing only in discount rate
-            // count as equal.
-            return _kond_mandant == other._kond_mandant && _kond_key_kond == other._kond_key_kond && string.Equals(_kond_kond, other._kond_kond) && string.Equals(_kond_bez, other._kond_bez) && _kond_editor == other._kond_editor && _kond_editdat.Equals(other._kond_editdat);
+            // kond_rabatt is compared too, so two conditions differing only in discount rate
+            // count as different.
+            return _kond_mandant == other._kond_mandant && _kond_key_kond == other._kond_key_kond && string.Equals(_kond_kond, other._kond_kond) && string.Equals(_kond_bez, other._kond_bez) && _kond_rabatt == other._kond_rabatt && _kond_editor == other._kond_editor && _kond_editdat.Equals(other._kond_editdat);
         }
 
         /// <inheritdoc />
@@ -137,6 +137,7 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ _kond_key_kond;
                 hashCode = (hashCode * 397) ^ (_kond_kond != null ? _kond_kond.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (_kond_bez != null ? _kond_bez.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ _kond_rabatt.GetHashCode();
                 hashCode = (hashCode * 397) ^ _kond_editor.GetHashCode();
                 hashCode = (hashCode * 397) ^ _kond_editdat.GetHashCode();
                 return hashCode;
