@@ -238,7 +238,6 @@ namespace GlobaleDefinitionen
             get { return _kdapName; }
             set
             {
-                _kdapName = value;
                 CheckPropertyChanged(() => kdap_name, ref _kdapName, ref value);
             }
         }
@@ -248,7 +247,6 @@ namespace GlobaleDefinitionen
             get { return _kdap_position; }
             set
             {
-                _kdap_position = value;
                 CheckPropertyChanged(() => kdap_position, ref _kdap_position, ref value);
             }
         }
@@ -275,7 +273,7 @@ namespace GlobaleDefinitionen
         {
             get { return _istPostfachAdresse; }
             set
-            { _istPostfachAdresse = value; CheckPropertyChanged(() => istPostfachAdresse, ref _istPostfachAdresse, ref value); }
+            { CheckPropertyChanged(() => istPostfachAdresse, ref _istPostfachAdresse, ref value); }
         }
 
         /// <summary>
