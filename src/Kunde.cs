@@ -29,7 +29,7 @@ namespace GlobaleDefinitionen
         /// </summary>
         public Adre HoleAdresseNachArt(int anschriftsart)
         {
-            return _Adressen.FirstOrDefault(adre => adre.adre_ansart == anschriftsart);
+            return _Adressen == null ? null : _Adressen.FirstOrDefault(adre => adre.adre_ansart == anschriftsart);
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace GlobaleDefinitionen
         /// </summary>
         public Bank HoleBankNachNummer(int nummer)
         {
-            return _Banken.FirstOrDefault(bank => bank.bank_bank == nummer);
+            return _Banken == null ? null : _Banken.FirstOrDefault(bank => bank.bank_bank == nummer);
         }
         #endregion
 
@@ -89,7 +89,7 @@ namespace GlobaleDefinitionen
             if (Kundendaten.Status != ElementStatus.Aktuell) return true;
             if (Adressen.Any(x => x.Status != ElementStatus.Aktuell)) return true;
             if (Kundenattribute.Any(x => x.Status != ElementStatus.Aktuell)) return true;
-            if (Banken.Any(x => x.Status != ElementStatus.Aktuell)) return true;
+            if (Banken != null && Banken.Any(x => x.Status != ElementStatus.Aktuell)) return true;
             if (Familienmitglieder.Any(x => x.Status != ElementStatus.Aktuell)) return true;
             if (Ansprechpartner.Any(x => x.Status != ElementStatus.Aktuell)) return true;
             if (Freitexte.Any(x => x.Status != ElementStatus.Aktuell)) return true;
