@@ -50,17 +50,17 @@ namespace GlobaleDefinitionen
 
         public override IComparable Kennzeichen
         {
-            get { return _Kundendaten.kund_kund; }
+            get { return Kundendaten.kund_kund; }
         }
 
         public override object Schluessel
         {
-            get { return _Kundendaten.kund_key_kund; }
+            get { return Kundendaten.kund_key_kund; }
         }
 
         public override string Bezeichnung
         {
-            get { return _Kundendaten.kund_kurz; }
+            get { return Kundendaten.kund_kurz; }
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace GlobaleDefinitionen
         /// </summary>
         private bool _VergleicheAdressen(Kundenadressen other)
         {
-            return _Adressen.All(other._Adressen.Contains) && other._Adressen.All(_Adressen.Contains);
+            return Adressen.All(other.Adressen.Contains) && other.Adressen.All(Adressen.Contains);
         }
 
 
@@ -106,7 +106,7 @@ namespace GlobaleDefinitionen
         {
             unchecked
             {
-                return ((_Kundendaten != null ? _Kundendaten.GetHashCode() : 0) * 397) ^ (_Adressen != null ? _Adressen.GetHashCode() : 0);
+                return ((_Kundendaten != null ? _Kundendaten.GetHashCode() : 0) * 397) ^ (_Adressen != null ? _Adressen.Distinct().Aggregate(0, (h, a) => h ^ (a != null ? a.GetHashCode() : 0)) : 0);
             }
         }
 
