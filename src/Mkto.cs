@@ -116,7 +116,7 @@ namespace GlobaleDefinitionen
         {
             get
             {
-                return this.mkto_mkto.GetType() == typeof(string);
+                return this.mkto_mkto?.GetType() == typeof(string);
             }
         }
 
