@@ -59,6 +59,7 @@ namespace GlobaleDefinitionen {
                    aaus_NOS_Aktiv.Equals(other.aaus_NOS_Aktiv) &&
                    string.Equals(agru_anr, other.agru_anr) &&
                    agru_key_agru == other.agru_key_agru &&
+                   aaus_key_aaus == other.aaus_key_aaus &&
                    string.Equals(agru_libez, other.agru_libez) &&
                    arek_netto == other.arek_netto &&
                    arvk_vk_akt == other.arvk_vk_akt &&
@@ -111,6 +112,7 @@ namespace GlobaleDefinitionen {
                                    ? agru_anr.GetHashCode()
                                    : 0);
                 hashCode = (hashCode*397) ^ agru_key_agru.GetHashCode();
+                hashCode = (hashCode*397) ^ aaus_key_aaus.GetHashCode();
                 hashCode = (hashCode*397) ^ (agru_libez != null
                                    ? agru_libez.GetHashCode()
                                    : 0);
