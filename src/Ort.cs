@@ -51,7 +51,7 @@ namespace GlobaleDefinitionen
         [IgnoreDataMember]
         public bool IstString
         {
-            get { return this.adre_plz.GetType() == typeof(String); }
+            get { return this.adre_plz is String; }
         }
 
         /// <summary>
