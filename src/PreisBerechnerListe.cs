@@ -61,6 +61,7 @@ namespace GlobaleDefinitionen
       {
         // _Preis is switched per line because the base class works only on _Preis.
         _Preis = preis;
+        _MehrwertSteuer = preis.MehrwertSteuer;
         // Example: VkIst 50.00 with an extra 10 percent gives 45.00; the discount is then
         // recomputed against VkAkt, so it reflects the total reduction.
         _Preis.VkIst = _RundeAufZweiStellen(preis.VkIst - preis.VkIst * (zusatzRabatt / 100));
@@ -73,6 +74,7 @@ namespace GlobaleDefinitionen
       foreach(var preis in _PositionsListe.Where(x=>x.Rabattierfaehig))
       {
         _Preis = preis;
+        _MehrwertSteuer = preis.MehrwertSteuer;
         _AendereRabatt(gesamtRabatt);
         // Overwrites the rounded back-calculated discount with the exact requested value.
         _Preis.Rabatt = gesamtRabatt;
