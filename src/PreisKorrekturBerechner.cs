@@ -156,7 +156,7 @@ namespace GlobaleDefinitionen
     {
       // Example with coin 0.05: 12.43 has remainder 0.03, 0.03 / 0.05 = 0.6 rounds to 1, giving
       // 12.40 + 0.05 = 12.45.
-      _KleinsterMuenzwertKorrektur = _Preis - (_Preis % _KleinsterMuenzwert) + Math.Round(_Preis % (_KleinsterMuenzwert) * 100 / (_KleinsterMuenzwert * 100)) * (_KleinsterMuenzwert);
+      _KleinsterMuenzwertKorrektur = _Preis - (_Preis % _KleinsterMuenzwert) + Math.Round(_Preis % (_KleinsterMuenzwert) * 100 / (_KleinsterMuenzwert * 100), MidpointRounding.AwayFromZero) * (_KleinsterMuenzwert);
     }
 
     private decimal _KleinsteMuenzeinheitWennRestPositiv()
