@@ -197,9 +197,10 @@ namespace GlobaleDefinitionen
               return original;
           }
 
-          // Only the last character is checked, so text like "1a2" reaches this line, and
-          // Convert.ToDecimal throws FormatException. It parses with the current culture.
-          return Convert.ToDecimal(wert);
+          // Only the last character is checked, so text like "1a2" reaches this line; text that
+          // does not parse keeps the original value. It parses with the current culture.
+          decimal ergebnis;
+          return decimal.TryParse(wert, out ergebnis) ? ergebnis : original;
       }
 
         public byte Mandant { get; set; }
