@@ -342,9 +342,10 @@ namespace GlobaleDefinitionen
             get
             {
                 // Empty text maps to 0, which callers must read as no lower limit. Text that is
-                // not an integer, or that exceeds the int range, makes Convert.ToInt32 throw on
-                // read. Whitespace-only text is not treated as empty.
-                return string.IsNullOrEmpty(_KundNrVonAsString) ? 0 : Convert.ToInt32(_KundNrVonAsString);
+                // not an integer, or that exceeds the int range, also maps to 0. Surrounding
+                // blanks are ignored.
+                int kundNrVon;
+                return int.TryParse(_KundNrVonAsString, out kundNrVon) ? kundNrVon : 0;
             }
         }
 
@@ -352,9 +353,9 @@ namespace GlobaleDefinitionen
         {
             get
             {
-                // Same rule as KundKundVon: empty text means 0, and invalid text throws when the
-                // value is read.
-                return string.IsNullOrEmpty(_KundNrBisAsString) ? 0 : Convert.ToInt32(_KundNrBisAsString);
+                // Same rule as KundKundVon: empty or invalid text means 0.
+                int kundNrBis;
+                return int.TryParse(_KundNrBisAsString, out kundNrBis) ? kundNrBis : 0;
             }
         }
 
