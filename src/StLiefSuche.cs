@@ -101,7 +101,10 @@ namespace GlobaleDefinitionen
                 return original;
             if (wert.Length >= 7)
                 return original;
-            return Convert.ToDecimal(wert);
+            decimal ergebnis;
+            if (!decimal.TryParse(wert, out ergebnis))
+                return original;
+            return ergebnis;
         }
         
         [DataMember]
