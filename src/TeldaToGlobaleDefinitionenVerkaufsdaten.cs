@@ -496,8 +496,8 @@ namespace GlobaleDefinitionen {
                 hashCode = (hashCode * 397) ^ (Modell != null ? Modell.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ Liefertermin.GetHashCode();
                 hashCode = (hashCode * 397) ^ LetzterWe.GetHashCode();
-                // The collection adds its own GetHashCode here, not a hash built from its entries.
-                hashCode = (hashCode * 397) ^ (Bestaende != null ? Bestaende.GetHashCode() : 0);
+                // The collection adds only its entry count here, which stays in step with the content comparison in Equals.
+                hashCode = (hashCode * 397) ^ (Bestaende.HatElemente() ? Bestaende.Count : 0);
                 hashCode = (hashCode * 397) ^ KeyAgru;
                 hashCode = (hashCode * 397) ^ KeyAaus.GetHashCode();
                 hashCode = (hashCode * 397) ^ PosRef.GetHashCode();
