@@ -110,11 +110,13 @@ namespace GlobaleDefinitionen
 
         /// <summary>
         /// Rows are compared as sets, so order and repeated rows do not matter. For example, [a, a,
-        /// b] equals [b, a]. Werte must be non-null on both sides, or Contains and All throw.
+        /// b] equals [b, a]. A null Werte equals only another null Werte.
         /// </summary>
         protected bool Equals(UabAbfrageErgebnisse other)
         {
-            var wertegleich = Werte.All(other.Werte.Contains) && other.Werte.All(Werte.Contains);
+            var wertegleich = Werte == null || other.Werte == null
+                ? Werte == other.Werte
+                : Werte.All(other.Werte.Contains) && other.Werte.All(Werte.Contains);
             if (wertegleich && ZeitraumVon == other.ZeitraumVon && ZeitraumBis == other.ZeitraumBis && AbfrageVergleichszeitraum == other.AbfrageVergleichszeitraum && AbfrageEbene == other.AbfrageEbene && MengenChartSichtbar == other.MengenChartSichtbar && RohertragAnzeigen == other.RohertragAnzeigen)
                 return true;
 
@@ -130,14 +132,14 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// The list contributes its own GetHashCode, which is combined with the scalar fields using
+        /// The distinct rows contribute an order-independent XOR of their hashes, which is combined with the scalar fields using
         /// the same 397 scheme.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                var hashCode = (Werte != null ? Werte.GetHashCode() : 0);
+                var hashCode = (Werte != null ? Werte.Distinct().Aggregate(0, (h, wert) => h ^ (wert != null ? wert.GetHashCode() : 0)) : 0);
                 hashCode = (hashCode * 397) ^ ZeitraumVon.GetHashCode();
                 hashCode = (hashCode * 397) ^ ZeitraumBis.GetHashCode();
                 hashCode = (hashCode * 397) ^ (int)AbfrageVergleichszeitraum;
