@@ -19,6 +19,7 @@ namespace GlobaleDefinitionen
             PropertyInfo[] pInfos = type.GetProperties((BindingFlags.Instance | BindingFlags.Public | BindingFlags.FlattenHierarchy));
             foreach (PropertyInfo pInfo in pInfos)
             {
+                if (pInfo.GetIndexParameters().Length > 0) continue;
                 //Value der Eigenschaft in beiden Objekten.
                 object orginalProperty = pInfo.GetValue(objekt1, null);
                 object compareProperty = pInfo.GetValue(objekt2, null);
