@@ -30,7 +30,7 @@ namespace GlobaleDefinitionen
       /// <summary>
       /// Der nächste funktionale Schritt nach dem angeklickten Vorgang
       /// </summary>
-      [DataMember]
+      [IgnoreDataMember]
       public Action Aktion
       {
          get { return _Aktion; }
