@@ -81,9 +81,9 @@ namespace GlobaleDefinitionen
             {
                 var hashCode = (_MakroBezeichnung != null ? _MakroBezeichnung.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ _FedasMitUntergruppen.GetHashCode();
-                // This hashes the list reference rather than its contents, so two macros that
-                // Equals reports equal can still get different hash codes.
-                hashCode = (hashCode * 397) ^ (_Filter != null ? _Filter.GetHashCode() : 0);
+                // The filter list is hashed by its distinct elements, independent of order, so two
+                // macros that Equals reports equal get the same hash code.
+                hashCode = (hashCode * 397) ^ (_Filter != null ? _Filter.Distinct().Aggregate(0, (h, f) => h ^ (f != null ? f.GetHashCode() : 0)) : 0);
                 hashCode = (hashCode * 397) ^ _KeyFerg;
                 hashCode = (hashCode * 397) ^ Mandant.GetHashCode();
                 return hashCode;
