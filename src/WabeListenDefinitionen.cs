@@ -128,7 +128,7 @@ namespace GlobaleDefinitionen
             //Orig.Farbe#
             Add(Spalte++, new ListenDefinition(Spalte, "attr", "ISNULL(NULLIF(attr_farb_bez ,''), ISNULL(NULLIF(aaus_eigenschaft1 ,''), farb_bez)) AS OrgFarbBez", "string", string.Empty, "Artikel", "string", "OrigFarbe", false, "OrgFarbBez", false, "", false));
             //Orig.Materialbez.
-            Add(Spalte++, new ListenDefinition(Spalte, "attr", "ISNULL(NULLIF(attr_matr_bez ,''), ISNULL(NULLIF(aaus_eigenschaft2 ,''), matr_bez)) AS OrgMatrbBez", "string", string.Empty, "Artikel", "string", "OrigMaterial", false, "OrgMatrBez", false, "", false));
+            Add(Spalte++, new ListenDefinition(Spalte, "attr", "ISNULL(NULLIF(attr_matr_bez ,''), ISNULL(NULLIF(aaus_eigenschaft2 ,''), matr_bez)) AS OrgMatrBez", "string", string.Empty, "Artikel", "string", "OrigMaterial", false, "OrgMatrBez", false, "", false));
             //Risiko#
             Add(Spalte++, new ListenDefinition(Spalte, "bkor", "bkor_risiko", "string", string.Empty, "Artikel", "string", "Risiko#", false, string.Empty, false, "", false));
             //Risiko Bez
