@@ -1246,8 +1246,8 @@ namespace GlobaleDefinitionen
             if (ReferenceEquals(null, other)) return false;
             // Same reference: this skips the full field comparison.
             if (ReferenceEquals(this, other)) return true;
-            // Two rows are equal only if every backing field matches; Mandant is not part of this
-            // comparison. Strings are compared with the static string.Equals, which is ordinal and
+            // Two rows are equal only if every backing field and Mandant match, as in GetHashCode.
+            // Strings are compared with the static string.Equals, which is ordinal and
             // case-sensitive and treats two nulls as equal. Nullable fields compared with == count
             // as equal when both are null, and as unequal when only one has a value. Decimals
             // compare by value, so 1.0m equals 1.00m. DateTime.Equals compares ticks only, so two
@@ -1319,7 +1319,8 @@ namespace GlobaleDefinitionen
                    _Rohertrag == other._Rohertrag &&
                    _RohertragInProzent == other._RohertragInProzent && string.Equals(_agru_ettyp, other._agru_ettyp) &&
                    string.Equals(_aean_ean13, other._aean_ean13) && string.Equals(_IposBarcode, other._IposBarcode) &&
-                   string.Equals(_attr_selviro_lieferantenanr, other._attr_selviro_lieferantenanr);
+                   string.Equals(_attr_selviro_lieferantenanr, other._attr_selviro_lieferantenanr) &&
+                   Mandant == other.Mandant;
         }
 
         /// <summary>
