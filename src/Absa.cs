@@ -53,8 +53,8 @@ namespace GlobaleDefinitionen
     [IgnoreDataMember]
     public Boolean IstString
     {
-      // Throws NullReferenceException when absa_absa is null; otherwise it is always true.
-      get { return absa_absa.GetType() == typeof(String); }
+      // False while absa_absa is null; otherwise it is always true.
+      get { return absa_absa?.GetType() == typeof(String); }
     }
 
 

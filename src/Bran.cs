@@ -42,10 +42,10 @@ namespace GlobaleDefinitionen {
         public override string Bezeichnung => bran_bez;
 
         /// <summary>
-        /// Throws NullReferenceException when bran_branche is null; otherwise always true, since
+        /// False while bran_branche is null; otherwise always true, since
         /// the field is declared as string.
         /// </summary>
-        [IgnoreDataMember] public bool IstString => bran_branche.GetType() == typeof(string);
+        [IgnoreDataMember] public bool IstString => bran_branche?.GetType() == typeof(string);
 
         /// <summary>
         /// Same value as Kennzeichen, typed as string for callers that need text.

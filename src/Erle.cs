@@ -37,9 +37,9 @@ namespace GlobaleDefinitionen
         [IgnoreDataMember]
         public bool IstString
         {
-            // Throws NullReferenceException while erle_erlebnis is still null; otherwise always
+            // False while erle_erlebnis is still null; otherwise always
             // true because the field is declared string.
-            get { return erle_erlebnis.GetType() == typeof (string); }
+            get { return erle_erlebnis?.GetType() == typeof (string); }
         }
 
         [IgnoreDataMember]

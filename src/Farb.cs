@@ -34,8 +34,8 @@ namespace GlobaleDefinitionen
         [IgnoreDataMember]
         public bool IstString
         {
-            // Throws on a null code; for any set code the result is always true.
-            get { return farb_farbe.GetType() == typeof (string); }
+            // False for a null code; for any set code the result is always true.
+            get { return farb_farbe?.GetType() == typeof (string); }
         }
 
         [IgnoreDataMember]

@@ -36,7 +36,7 @@ namespace GlobaleDefinitionen
     [IgnoreDataMember]
     public int KennzeichenInt => Convert.ToInt32(futt_futter);
     [IgnoreDataMember]
-    public bool IstString => futt_futter.GetType() == typeof(string);
+    public bool IstString => futt_futter?.GetType() == typeof(string);
     [IgnoreDataMember]
     public override object Schluessel => futt_futter;
     [IgnoreDataMember]

@@ -72,9 +72,9 @@ namespace GlobaleDefinitionen
         [IgnoreDataMember]
         public bool IstString
         {
-            // Throws NullReferenceException when kond_kond is null; otherwise always true because
+            // False when kond_kond is null; otherwise always true because
             // the field is a string.
-            get { return kond_kond.GetType() == typeof(string); }
+            get { return kond_kond?.GetType() == typeof(string); }
         }
 
         public override string ToString()

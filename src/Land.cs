@@ -69,7 +69,7 @@ namespace GlobaleDefinitionen
         [IgnoreDataMember]
         public bool IstString
         {
-            get { return land_land.GetType() == typeof(string); }
+            get { return land_land?.GetType() == typeof(string); }
         }
 
         [IgnoreDataMember]

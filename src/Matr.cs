@@ -25,10 +25,10 @@ namespace GlobaleDefinitionen
         public int KennzeichenInt { get { return Convert.ToInt32(matr_matr); } }
         /// <summary>
         /// Always true when matr_matr holds a value, since the field is typed string; a null
-        /// matr_matr makes GetType throw.
+        /// matr_matr gives false.
         /// </summary>
         [IgnoreDataMember]
-        public bool IstString { get { return matr_matr.GetType() == typeof(string); } }
+        public bool IstString { get { return matr_matr?.GetType() == typeof(string); } }
 
         [IgnoreDataMember]
         public override object Schluessel { get { return matr_matr; } }

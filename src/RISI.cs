@@ -71,11 +71,11 @@ namespace GlobaleDefinitionen
         [IgnoreDataMember()]
         public bool IstString
         {
-            // GetType is called on the value, so a null code throws NullReferenceException here
-            // instead of returning false.
+            // GetType is called only on a set value, so a null code returns false here
+            // instead of throwing.
             get
             {
-                return risi_risiko.GetType() == typeof(string);
+                return risi_risiko?.GetType() == typeof(string);
             }
         }
 

@@ -74,9 +74,9 @@ namespace GlobaleDefinitionen
         {
             get
             {
-                // Throws NullReferenceException when redu_redgru is null; otherwise always true,
+                // False when redu_redgru is null; otherwise always true,
                 // since the field is a string.
-                return redu_redgru.GetType() == typeof(string);
+                return redu_redgru?.GetType() == typeof(string);
             }
         }
 

@@ -56,8 +56,8 @@ namespace GlobaleDefinitionen
         public bool IstString
         {
             // The property is typed as string, so this returns true for any non-null value; it
-            // throws a NullReferenceException when sohl_sohle is null.
-            get { return sohl_sohle.GetType() == typeof (string); }
+            // returns false when sohl_sohle is null.
+            get { return sohl_sohle?.GetType() == typeof (string); }
         }
 
         [System.Runtime.Serialization.IgnoreDataMember]

@@ -90,8 +90,8 @@ namespace GlobaleDefinitionen
         {
             get
             {
-	             // Calls GetType on the code, so a null code throws instead of returning false.
-	             return stkz_stkz.GetType() == typeof(string);
+	             // Calls GetType only on a set code, so a null code returns false instead of throwing.
+	             return stkz_stkz?.GetType() == typeof(string);
             }
         }
 

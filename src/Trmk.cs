@@ -108,8 +108,8 @@ namespace GlobaleDefinitionen
         [IgnoreDataMember]
         public bool IstString
         {
-            // Calls GetType on the code, so a null code throws.
-            get { return trmk_trademark.GetType() == typeof(string); }
+            // Calls GetType only on a set code, so a null code gives false.
+            get { return trmk_trademark?.GetType() == typeof(string); }
         }
 		/// <summary>
 		/// PrimaryKey der Tabelle

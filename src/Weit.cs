@@ -36,11 +36,11 @@ namespace GlobaleDefinitionen
 		public int KennzeichenInt => Convert.ToInt32(this.weit_weite);
 
 		/// <summary>
-		/// GetType is called on weit_weite, so this throws NullReferenceException when the code is
+		/// GetType is called only on a set weit_weite, so this returns false when the code is
 		/// null.
 		/// </summary>
 		[IgnoreDataMember]
-		public bool IstString => this.weit_weite.GetType() == typeof(string);
+		public bool IstString => this.weit_weite?.GetType() == typeof(string);
 
 		[IgnoreDataMember]
 		public override object Schluessel => this.weit_weite;

@@ -72,13 +72,13 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// Throws NullReferenceException when wgru_warengrp is null, because GetType is called on
-        /// the value.
+        /// False when wgru_warengrp is null, because GetType is called only on
+        /// a set value.
         /// </summary>
         [IgnoreDataMember]
         public bool IstString
         {
-            get { return wgru_warengrp.GetType() == typeof(string); }
+            get { return wgru_warengrp?.GetType() == typeof(string); }
         }
 
         [IgnoreDataMember]
