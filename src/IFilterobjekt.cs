@@ -130,8 +130,9 @@ namespace GlobaleDefinitionen
       {
          get
          {
-            // The cast to string throws if VonWert holds a non-string object.
-            return (Werte.Count > 0 && !string.IsNullOrEmpty((string)_Werte[0].Wert));
+            // VonWert may hold a non-string object, such as a boxed number, so its text form is
+            // checked.
+            return (Werte.Count > 0 && !string.IsNullOrEmpty(_Werte[0].Wert?.ToString()));
          }
       }
 
