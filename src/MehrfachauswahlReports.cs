@@ -52,7 +52,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _JobKey = value;
                 CheckPropertyChanged("JobKey", ref _JobKey, ref value);
             }
         }
@@ -66,7 +65,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _JobNr = value;
                 CheckPropertyChanged("JobNr", ref _JobNr, ref value);
             }
         }
@@ -80,7 +78,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _StatusText = value;
                 CheckPropertyChanged("StatusText", ref _StatusText, ref value);
             }
         }
@@ -94,7 +91,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _StatusNr = value;
                 CheckPropertyChanged("StatusNr", ref _StatusNr, ref value);
             }
         }
@@ -108,7 +104,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _Anlagedatum = value;
                 CheckPropertyChanged("Anlagedatum", ref _Anlagedatum, ref value);
             }
         }
@@ -122,7 +117,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _ReportTyp = value;
                 CheckPropertyChanged("ReportTyp", ref _ReportTyp, ref value);
             }
         }
@@ -136,7 +130,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _Herkunft = value;
                 CheckPropertyChanged("Herkunft", ref _Herkunft, ref value);
             }
         }
@@ -150,7 +143,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _Meldung = value;
                 CheckPropertyChanged("Meldung", ref _Meldung, ref value);
             }
         }
@@ -164,7 +156,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _AnlageUserId = value;
                 CheckPropertyChanged("AnlageUserId", ref _AnlageUserId, ref value);
             }
         }
@@ -178,7 +169,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _Benutzer = value;
                 CheckPropertyChanged("Benutzer", ref _Benutzer, ref value);
             }
         }
@@ -192,7 +182,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _ReportDatei = value;
                 CheckPropertyChanged("ReportDatei", ref _ReportDatei, ref value);
             }
         }
@@ -206,7 +195,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _PreviewDatei = value;
                 CheckPropertyChanged("PreviewDatei", ref _PreviewDatei, ref value);
             }
         }
@@ -219,7 +207,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _EingFilterkriterien = value;
                 CheckPropertyChanged("EingFilterkriterien", ref _EingFilterkriterien, ref value);
             }
         }
@@ -232,7 +219,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _AusgFilterkriterien = value;
                 CheckPropertyChanged("AusgFilterkriterien", ref _AusgFilterkriterien, ref value);
             }
         }
@@ -245,7 +231,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _FilterParameterString = value;
                 CheckPropertyChanged("FilterParameterString", ref _FilterParameterString, ref value);
             }
         }
@@ -258,7 +243,6 @@ namespace GlobaleDefinitionen
             }
             set
             {
-                _FilterParameter = value;
                 CheckPropertyChanged("FilterParameter", ref _FilterParameter, ref value);
             }
         }
