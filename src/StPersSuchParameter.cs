@@ -22,16 +22,14 @@ namespace GlobaleDefinitionen
         private string _Email;
 
         /// <summary>
-        /// Empty or null text gives 0. Other text goes to Convert.ToInt32, which throws on text
-        /// that is not numeric or is out of range.
+        /// Empty or null text gives 0, and so does text that is not numeric or is out of range.
         /// </summary>
         public int PersPersVon
         {
             get
             {
-                if (!string.IsNullOrEmpty(_PersNrVonAsString))
-                    return Convert.ToInt32(_PersNrVonAsString);
-                return 0;
+                int persNrVon;
+                return int.TryParse(_PersNrVonAsString, out persNrVon) ? persNrVon : 0;
             }
         }
 
@@ -39,9 +37,8 @@ namespace GlobaleDefinitionen
         {
             get
             {
-                if (!string.IsNullOrEmpty(_PersNrBisAsString))
-                    return Convert.ToInt32(_PersNrBisAsString);
-                return 0;
+                int persNrBis;
+                return int.TryParse(_PersNrBisAsString, out persNrBis) ? persNrBis : 0;
             }
         }
         /// <summary>
