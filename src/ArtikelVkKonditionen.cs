@@ -50,9 +50,8 @@ namespace GlobaleDefinitionen
 			if (ReferenceEquals(this, other)) return true;
 
 
-			// Collections compare by content through IstGleich, but GetHashCode uses the
-			// collections' own hash codes, so equal sets can hash differently; avoid using this
-			// type as a key in hashed collections.
+			// Collections compare by content through IstGleich, and GetHashCode uses only their
+			// entry counts, so equal sets hash alike.
 			return Zugaben.IstGleich(other.Zugaben) &&
 			       Eckpreislagen.IstGleich(other.Eckpreislagen) &&
 			       Verkaufskonditionen.IstGleich(other.Verkaufskonditionen) &&
@@ -78,9 +77,9 @@ namespace GlobaleDefinitionen
 			unchecked
 			{
 				// Null collections and strings contribute 0, so missing members still hash.
-				var hashCode = Zugaben != null ? Zugaben.GetHashCode() : 0;
-				hashCode = (hashCode * 397) ^ (Eckpreislagen != null ? Eckpreislagen.GetHashCode() : 0);
-				hashCode = (hashCode * 397) ^ (Verkaufskonditionen != null ? Verkaufskonditionen.GetHashCode() : 0);
+				var hashCode = Zugaben != null ? Zugaben.Count : 0;
+				hashCode = (hashCode * 397) ^ (Eckpreislagen != null ? Eckpreislagen.Count : 0);
+				hashCode = (hashCode * 397) ^ (Verkaufskonditionen != null ? Verkaufskonditionen.Count : 0);
 				// Enums are cast to int and mixed in directly.
 				hashCode = (hashCode * 397) ^ (int) Rundungsart;
 				hashCode = (hashCode * 397) ^ (int) KleinsteMuenzeinheit;

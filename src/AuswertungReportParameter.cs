@@ -68,19 +68,19 @@ namespace GlobaleDefinitionen
                 // Enum values feed the hash by their numeric value.
                 var hashCode = (int)EkWerte;
                 hashCode = (hashCode * 397) ^ (int)VkWerte;
-                // The list fields hash by reference while Equals compares their contents, so equal
-                // parameters can hash differently; do not use them as dictionary keys.
-                hashCode = (hashCode * 397) ^ (FilterListe != null ? FilterListe.GetHashCode() : 0);
+                // The list fields add only their entry count, so parameters whose lists Equals
+                // finds equal by content hash alike.
+                hashCode = (hashCode * 397) ^ (FilterListe != null ? FilterListe.Count : 0);
                 hashCode = (hashCode * 397) ^ KeyFerg;
                 hashCode = (hashCode * 397) ^ (Sortierung != null ? Sortierung.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (Listentyp != null ? Listentyp.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (ReportLayout != null ? ReportLayout.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (ZusaetzlicheFelder != null ? ZusaetzlicheFelder.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ (ZusaetzlicheFelder != null ? ZusaetzlicheFelder.Count : 0);
                 hashCode = (hashCode * 397) ^ FilterZusammenfassunganzeigen.GetHashCode();
                 hashCode = (hashCode * 397) ^ InklusiveEinkaufsKonditionen.GetHashCode();
                 hashCode = (hashCode * 397) ^ (EingeschlosseneFilterkriterien != null ? EingeschlosseneFilterkriterien.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (AusgeschlosseneFilterkriterien != null ? AusgeschlosseneFilterkriterien.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (BlArtikelSortimente != null ? BlArtikelSortimente.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ (BlArtikelSortimente != null ? BlArtikelSortimente.Count : 0);
                 return hashCode;
             }
         }

@@ -218,8 +218,8 @@ namespace GlobaleDefinitionen
         {
             if (ReferenceEquals(null, other)) return false;
             if (ReferenceEquals(this, other)) return true;
-            // The texts are compared through IstGleich, while GetHashCode uses
-            // _BLDTexte.GetHashCode. Keep these two consistent, or equal objects may hash
+            // The texts are compared through IstGleich, while GetHashCode uses only the
+            // number of texts. Keep these two consistent, or equal objects may hash
             // differently.
             return _BLDTexte.IstGleich(other._BLDTexte) && string.Equals(T_EKWERT, other.T_EKWERT) && string.Equals(T_SVKWERT, other.T_SVKWERT) && string.Equals(T_SK, other.T_SK) && string.Equals(T_AQ, other.T_AQ) && string.Equals(T_WE, other.T_WE) && string.Equals(T_RABATT, other.T_RABATT) && string.Equals(T_IVKWERT, other.T_IVKWERT) && string.Equals(T_IK, other.T_IK) && string.Equals(T_DB, other.T_DB) && string.Equals(T_DT, other.T_DT) && string.Equals(T_BILDERLISTE_VOM, other.T_BILDERLISTE_VOM) && string.Equals(T_SUM, other.T_SUM) && string.Equals(T_E, other.T_E) && string.Equals(T_V, other.T_V) && string.Equals(T_B, other.T_B) && string.Equals(T_D, other.T_D) && string.Equals(T_INVENTORYTURNOVERRATE_SHORT, other.T_INVENTORYTURNOVERRATE_SHORT) && string.Equals(T_PROFITABILITY_SHORT, other.T_PROFITABILITY_SHORT) && string.Equals(T_VK_PREISSPRUNG, other.T_VK_PREISSPRUNG) && string.Equals(T_VK_EMPF, other.T_VK_EMPF) && string.Equals(T_RETOURENMENGE, other.T_RETOURENMENGE) && string.Equals(T_RETOURENWERT, other.T_RETOURENWERT) && string.Equals(T_RETOURENQUOTE, other.T_RETOURENQUOTE) && string.Equals(T_REDUZIERUNGSMENGE, other.T_REDUZIERUNGSMENGE) && string.Equals(T_REDUZIERUNGSWERT, other.T_REDUZIERUNGSWERT) && string.Equals(T_ROHERTRAG, other.T_ROHERTRAG) && string.Equals(T_ROHERTRAGPROZENT, other.T_ROHERTRAGPROZENT) && string.Equals(T_VK_AKT, other.T_VK_AKT) && string.Equals(T_ONLINERETOURQUOTE, other.T_ONLINERETOURQUOTE) && string.Equals(T_ONLINEUMSATZMENGE, other.T_ONLINEUMSATZMENGE) && string.Equals(T_ONLINERETOURENMENGE, other.T_ONLINERETOURENMENGE) && string.Equals(T_REKLAMATIONMENGE, other.T_REKLAMATIONMENGE) && string.Equals(T_REKLAMATIONWERT, other.T_REKLAMATIONWERT) && string.Equals(T_REKLAMATIONQUOTE, other.T_REKLAMATIONQUOTE) && string.Equals(T_LIEFERTREUE, other.T_LIEFERTREUE) && string.Equals(T_BEMERKUNG, other.T_BEMERKUNG);
         }
@@ -244,7 +244,7 @@ namespace GlobaleDefinitionen
             // throwing.
             unchecked
             {
-                int hashCode = (_BLDTexte != null ? _BLDTexte.GetHashCode() : 0);
+                int hashCode = (_BLDTexte != null ? _BLDTexte.Count : 0);
                 hashCode = (hashCode * 397) ^ (T_EKWERT != null ? T_EKWERT.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (T_SVKWERT != null ? T_SVKWERT.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ (T_SK != null ? T_SK.GetHashCode() : 0);

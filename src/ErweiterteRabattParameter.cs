@@ -141,7 +141,7 @@ namespace GlobaleDefinitionen
       {
         int hashCode = _ZeigeAuftragsrabatt.GetHashCode();
         hashCode = (hashCode * 397) ^ _KeyLief;
-        hashCode = (hashCode * 397) ^ (_AkekListe != null ? _AkekListe.GetHashCode() : 0);
+        hashCode = (hashCode * 397) ^ (_AkekListe != null ? _AkekListe.Count : 0);
         hashCode = (hashCode * 397) ^ (_Zusatzrabatte != null ? _Zusatzrabatte.GetHashCode() : 0);
         return hashCode;
       }

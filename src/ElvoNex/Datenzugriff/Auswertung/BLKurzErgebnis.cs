@@ -65,16 +65,16 @@ namespace ElvoNex.Datenzugriff.Auswertung
         }
 
         /// <summary>
-        /// Hashes the list references, not their contents, so two equal results with distinct list
-        /// instances can still get different hash codes.
+        /// Hashes only the entry counts of the lists, so two equal results with distinct list
+        /// instances get the same hash code.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                int hashCode = Konfig != null ? Konfig.GetHashCode() : 0;
-                hashCode = (hashCode * 397) ^ (Liste != null ? Liste.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (ListeFuerDruck != null ? ListeFuerDruck.GetHashCode() : 0);
+                int hashCode = Konfig != null ? Konfig.Count : 0;
+                hashCode = (hashCode * 397) ^ (Liste != null ? Liste.Count : 0);
+                hashCode = (hashCode * 397) ^ (ListeFuerDruck != null ? ListeFuerDruck.Count : 0);
                 hashCode = (hashCode * 397) ^ (Listentyp != null ? Listentyp.GetHashCode() : 0);
                 return hashCode;
             }
