@@ -19,8 +19,11 @@ namespace GlobaleDefinitionen.Buchungen
         protected bool Equals(BuchungDruck other)
         {
             // Positionen is compared as a set in both directions, so order and duplicates are
-            // ignored: [a,a,b] equals [a,b]. A null list on either side throws.
-            return KeyAgru == other.KeyAgru && KeyAaus == other.KeyAaus && Positionen.All(other.Positionen.Contains) && other.Positionen.All(Positionen.Contains);
+            // ignored: [a,a,b] equals [a,b]. A null list equals only another null list.
+            return KeyAgru == other.KeyAgru && KeyAaus == other.KeyAaus &&
+                   (Positionen == null || other.Positionen == null
+                       ? Positionen == other.Positionen
+                       : Positionen.All(other.Positionen.Contains) && other.Positionen.All(Positionen.Contains));
         }
 
         public override bool Equals(object obj)
