@@ -70,5 +70,18 @@ namespace GlobaleDefinitionen.Tests
             Assert.Same(deutsch, filiale.Sprache);
             Assert.Equal(new[] { "fili_spr", "Sprache" }, gemeldet);
         }
+
+        [Fact]
+        public void Ansprechpartner_der_Kundensuche_meldet_die_Aenderung()
+        {
+            var kunde = new KundSuche();
+            var gemeldet = new List<string>();
+            kunde.PropertyChanged += (sender, e) => gemeldet.Add(e.PropertyName);
+
+            kunde.kdap_name = "Meier";
+            kunde.istPostfachAdresse = true;
+
+            Assert.Equal(new[] { "kdap_name", "istPostfachAdresse" }, gemeldet);
+        }
     }
 }

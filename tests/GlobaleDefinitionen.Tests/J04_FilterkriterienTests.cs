@@ -55,6 +55,13 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
+        public void Zahl_als_Auswahlwert_zaehlt_als_Wert()
+        {
+            Assert.True(new GroessenComboBox { SelectedValue = 38 }.HatWerte);
+            Assert.True(new Von { VonWert = 10 }.HatWerte);
+        }
+
+        [Fact]
         public void Standardsatz_liefert_nur_die_Kriterien_der_gesetzten_Filter()
         {
             var filter = new Filterobjekte();

@@ -121,6 +121,19 @@ namespace GlobaleDefinitionen.Tests
             Assert.Equal(50m, fest.VkIst);
         }
 
+        [Fact]
+        public void Zusatzrabatt_rechnet_jede_Position_mit_ihrem_eigenen_Steuersatz()
+        {
+            var ermaessigt = _Preis(53.50m, 1);
+            ermaessigt.MehrwertSteuer = 7;
+            var liste = _Liste(ermaessigt, _Preis(59.50m, 1));
+
+            liste.SetzeZusatzRabattFest(10);
+
+            Assert.Equal(48.15m, ermaessigt.VkIst);
+            Assert.Equal(45m, ermaessigt.VkIstNetto);
+        }
+
         [Theory]
         [InlineData(10, 17.99, 35.98)]
         [InlineData(100, 0, 0)]
@@ -153,6 +166,7 @@ namespace GlobaleDefinitionen.Tests
 
         [Theory]
         [InlineData(Rundungsart.Kaufmaennisch, 5, 12.43, 12.45)]
+        [InlineData(Rundungsart.Kaufmaennisch, 10, 12.45, 12.50)]
         [InlineData(Rundungsart.Aufrunden, 5, 12.41, 12.45)]
         [InlineData(Rundungsart.Abrunden, 5, 12.49, 12.45)]
         [InlineData(Rundungsart.Keine, 5, 12.43, 12.43)]

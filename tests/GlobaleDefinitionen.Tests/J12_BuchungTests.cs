@@ -40,6 +40,7 @@ namespace GlobaleDefinitionen.Tests
             var buchung = _Zugang(_Position(1, 2m), _Position(2, 5m));
 
             Assert.Equal(buchung, _Zugang(_Position(2, 5m), _Position(1, 2m)));
+            Assert.Contains(_Zugang(_Position(2, 5m), _Position(1, 2m)), new HashSet<BuchungZugangAbgang> { buchung });
             Assert.NotEqual(buchung, _Zugang(_Position(1, 2m), _Position(2, 6m)));
             Assert.True(_DesAdv(4, 1, 2).IstGleich(_DesAdv(4, 2, 1)));
             Assert.False(_DesAdv(4, 1, 2).IstGleich(_DesAdv(5, 1, 2)));

@@ -43,6 +43,7 @@ namespace GlobaleDefinitionen.Tests
             ohneVerteiler.KeyVert = null;
 
             Assert.Equal(string.Empty, Vergleich.ErmittleUnterschiede(_Position(2m), _Position(2m)));
+            Assert.Contains("kube_bez A - B\r\n", Vergleich.ErmittleUnterschiede(new Kube { kube_bez = "A" }, new Kube { kube_bez = "B" }));
             Assert.Equal("KeyVert 7 - \r\n", Vergleich.ErmittleUnterschiede(_Position(2m), ohneVerteiler));
         }
 

@@ -38,6 +38,7 @@ namespace GlobaleDefinitionen.Tests
             Assert.Equal(string.Empty, ergebnis.grga);
             Assert.Equal(string.Empty, bestandErgebnis.keyFiliUms);
             Assert.Equal("38", bestandErgebnis.groesse);
+            Assert.Equal(string.Empty, bestandBearbeiter.ZerlegeEingabe("M@@@38").keyAaus);
         }
 
         [Theory]

@@ -71,5 +71,15 @@ namespace GlobaleDefinitionen.Tests
         {
             Assert.Equal(nummer, new Aein { aein_key_aein = schluessel }.ErmittleMarkplatzNummer());
         }
+
+        [Fact]
+        public void Gespeicherte_Grundeinstellung_ohne_Filialverschiebung_ist_unveraendert()
+        {
+            var einstellung = new Grundeinstellung { ArtikelFormat = "0000" };
+
+            einstellung.SetzeStatusZerueck();
+
+            Assert.False(einstellung.HatUngespeicherteAenderungen());
+        }
     }
 }
