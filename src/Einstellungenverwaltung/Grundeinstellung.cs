@@ -338,7 +338,7 @@ namespace GlobaleDefinitionen.Einstellungenverwaltung
 		public void SetzeStatusZerueck()
 		{
 			Status = ElementStatus.Datenbasis;
-			if ((object)_GrundeinstellungenFilialverschiebung != null)
+			if (_GrundeinstellungenFilialverschiebung != null)
 				_GrundeinstellungenFilialverschiebung.Status = ElementStatus.Datenbasis;
 		}
 
@@ -458,7 +458,7 @@ namespace GlobaleDefinitionen.Einstellungenverwaltung
 			{
 				// The cast to object compares references directly, so the null check does not
 				// depend on how the nested type defines ==.
-				int result = (object)_GrundeinstellungenFilialverschiebung != null ? _GrundeinstellungenFilialverschiebung.GetHashCode() : 0;
+				int result = _GrundeinstellungenFilialverschiebung != null ? _GrundeinstellungenFilialverschiebung.GetHashCode() : 0;
 				result = (result*397) ^ _Rabattmodell;
 				result = (result*397) ^ (_ArtikelFormat != null ? _ArtikelFormat.GetHashCode() : 0);
 				// bool.GetHashCode yields 1 for true and 0 for false, so each flag toggles only
