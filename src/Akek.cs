@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using GlobaleDefinitionen.Extensions;
@@ -411,7 +410,7 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ (this._Auftragssaison != null ? this._Auftragssaison.GetHashCode() : 0);
                 hashCode = (hashCode * 397) ^ this._RabattWert.GetHashCode();
                 hashCode = (hashCode * 397) ^ this._EkBrutto.GetHashCode();
-                hashCode = (hashCode * 397) ^ (this._KeyAkez != null ? this._KeyAkez.Distinct().Aggregate(0, (a, k) => a ^ k.GetHashCode()) : 0);
+                hashCode = (hashCode * 397) ^ this._KeyAkez.ErmittleInhaltsHash();
                 hashCode = (hashCode * 397) ^ this._akek_aktiv_original.GetHashCode();
                 hashCode = (hashCode * 397) ^ this._akek_mandant.GetHashCode();
                 // The int fields are XORed in directly. For an int, this is the same value its

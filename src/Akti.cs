@@ -120,19 +120,9 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ _akti_abzug.GetHashCode();
                 hashCode = (hashCode * 397) ^ _akti_buchstatus.GetHashCode();
                 hashCode = (hashCode * 397) ^ _akti_artikel_ohne_bestand.GetHashCode();
-                hashCode = (hashCode * 397) ^ (KeyFiliListe != null ? ListenHash(KeyFiliListe) : 0);
+                hashCode = (hashCode * 397) ^ KeyFiliListe.ErmittleInhaltsHash();
                 return hashCode;
             }
-        }
-
-        private static int ListenHash(IList<Int32> liste)
-        {
-            var hash = 0;
-            foreach (var key in new HashSet<Int32>(liste))
-            {
-                hash ^= key.GetHashCode();
-            }
-            return hash;
         }
 
         public static bool operator ==(Akti left, Akti right)

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Runtime.Serialization;
+using GlobaleDefinitionen.Extensions;
 
 namespace GlobaleDefinitionen
 {
@@ -103,7 +104,7 @@ namespace GlobaleDefinitionen
                 int hashCode = _MakroBezeichnung != null ? _MakroBezeichnung.GetHashCode() : 0;
                 hashCode = (hashCode*397) ^ _FedasMitUntergruppen.GetHashCode();
                 // The list contents are hashed order-insensitively, so a null list and an empty list hash the same.
-                hashCode = (hashCode*397) ^ (_Filter != null ? _Filter.Distinct().Aggregate(0, (h, f) => h ^ (ReferenceEquals(null, f) ? 0 : f.GetHashCode())) : 0);
+                hashCode = (hashCode*397) ^ _Filter.ErmittleInhaltsHash();
                 hashCode = (hashCode*397) ^ _KeyFerg;
                 hashCode = (hashCode*397) ^ Mandant.GetHashCode();
                 return hashCode;

@@ -56,16 +56,8 @@ namespace GlobaleDefinitionen
             {
                 int hashCode = PcName != null ? PcName.GetHashCode() : 0;
                 hashCode = (hashCode * 397) ^ NegativerBestandErlaubt.GetHashCode();
-                // The positions contribute an order-independent sum of their own hashes.
-                int positionenHash = 0;
-                if (Positionen != null)
-                {
-                    foreach (var position in Positionen)
-                    {
-                        positionenHash += position != null ? position.GetHashCode() : 0;
-                    }
-                }
-                hashCode = (hashCode * 397) ^ positionenHash;
+                // The positions contribute an order-independent hash of their contents.
+                hashCode = (hashCode * 397) ^ Positionen.ErmittleInhaltsHash();
                 hashCode = (hashCode * 397) ^ UeberTransferkontoBuchen.GetHashCode();
                 return hashCode;
             }

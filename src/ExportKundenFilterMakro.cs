@@ -98,7 +98,7 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode*397) ^ _FedasMitUntergruppen.GetHashCode();
                 // Hashes the list contents as a set, matching Equals: order and duplicates are
                 // ignored, and a null list hashes like an empty one.
-                hashCode = (hashCode*397) ^ (_Filter != null ? _Filter.Distinct().Aggregate(0, (h, f) => h ^ (f != null ? f.GetHashCode() : 0)) : 0);
+                hashCode = (hashCode*397) ^ _Filter.ErmittleInhaltsHash();
                 hashCode = (hashCode*397) ^ _KeyFerg;
                 hashCode = (hashCode*397) ^ Mandant.GetHashCode();
                 return hashCode;

@@ -132,7 +132,7 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ _FedasMitUntergruppen.GetHashCode();
                 // Hashes the distinct list elements order-insensitively, matching the list check
                 // in Equals.
-                hashCode = (hashCode * 397) ^ (_Filter != null ? _Filter.Distinct().Aggregate(0, (h, f) => h ^ (f != null ? f.GetHashCode() : 0)) : 0);
+                hashCode = (hashCode * 397) ^ _Filter.ErmittleInhaltsHash();
                 hashCode = (hashCode * 397) ^ Mandant.GetHashCode();
                 return hashCode;
             }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
+using GlobaleDefinitionen.Extensions;
 
 namespace GlobaleDefinitionen
 {
@@ -65,7 +66,7 @@ namespace GlobaleDefinitionen
         /// </summary>
         public override int GetHashCode()
         {
-            return Umsaetze != null ? Umsaetze.Distinct().Aggregate(0, (hash, umsatz) => hash ^ (umsatz != null ? umsatz.GetHashCode() : 0)) : 0;
+            return Umsaetze.ErmittleInhaltsHash();
         }
     }
 

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization;
 using GlobaleDefinitionen.Abbildungen;
+using GlobaleDefinitionen.Extensions;
 
 namespace GlobaleDefinitionen
 {
@@ -83,7 +84,7 @@ namespace GlobaleDefinitionen
       {
         var hashCode = _MakroBezeichnung != null ? _MakroBezeichnung.GetHashCode() : 0;
         hashCode = (hashCode*397) ^ _FedasMitUntergruppen.GetHashCode();
-        hashCode = (hashCode*397) ^ (_Filter != null ? _Filter.Distinct().Aggregate(0, (h, e) => h ^ (e != null ? e.GetHashCode() : 0)) : 0);
+        hashCode = (hashCode*397) ^ _Filter.ErmittleInhaltsHash();
         hashCode = (hashCode*397) ^ _KeyFerg;
         hashCode = (hashCode*397) ^ Mandant.GetHashCode();
         return hashCode;

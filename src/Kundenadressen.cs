@@ -1,5 +1,6 @@
 using ElvoNex.GlobaleDefinitionen.Basis.Backend.DefaultImplementierung.Abbildungen;
 using ElvoNex.Tools;
+using GlobaleDefinitionen.Extensions;
 using GlobaleDefinitionen.Interfaces;
 using System;
 using System.Collections.Generic;
@@ -106,7 +107,7 @@ namespace GlobaleDefinitionen
         {
             unchecked
             {
-                return ((_Kundendaten != null ? _Kundendaten.GetHashCode() : 0) * 397) ^ (_Adressen != null ? _Adressen.Distinct().Aggregate(0, (h, a) => h ^ (a != null ? a.GetHashCode() : 0)) : 0);
+                return ((_Kundendaten != null ? _Kundendaten.GetHashCode() : 0) * 397) ^ _Adressen.ErmittleInhaltsHash();
             }
         }
 

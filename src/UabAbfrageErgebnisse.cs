@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
+using GlobaleDefinitionen.Extensions;
 
 namespace GlobaleDefinitionen
 {
@@ -139,7 +140,7 @@ namespace GlobaleDefinitionen
         {
             unchecked
             {
-                var hashCode = (Werte != null ? Werte.Distinct().Aggregate(0, (h, wert) => h ^ (wert != null ? wert.GetHashCode() : 0)) : 0);
+                var hashCode = Werte.ErmittleInhaltsHash();
                 hashCode = (hashCode * 397) ^ ZeitraumVon.GetHashCode();
                 hashCode = (hashCode * 397) ^ ZeitraumBis.GetHashCode();
                 hashCode = (hashCode * 397) ^ (int)AbfrageVergleichszeitraum;

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Runtime.Serialization;
+using GlobaleDefinitionen.Extensions;
 
 namespace GlobaleDefinitionen
 {
@@ -83,7 +84,7 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ _FedasMitUntergruppen.GetHashCode();
                 // The filter list is hashed by its distinct elements, independent of order, so two
                 // macros that Equals reports equal get the same hash code.
-                hashCode = (hashCode * 397) ^ (_Filter != null ? _Filter.Distinct().Aggregate(0, (h, f) => h ^ (f != null ? f.GetHashCode() : 0)) : 0);
+                hashCode = (hashCode * 397) ^ _Filter.ErmittleInhaltsHash();
                 hashCode = (hashCode * 397) ^ _KeyFerg;
                 hashCode = (hashCode * 397) ^ Mandant.GetHashCode();
                 return hashCode;

@@ -71,22 +71,9 @@ namespace GlobaleDefinitionen.Buchungen
                 hashCode = (hashCode * 397) ^ LfdNr.GetHashCode();
                 // Combines the element hashes independent of order, matching the content
                 // comparison in Equals.
-                hashCode = (hashCode * 397) ^ PositionenHash(Positionen);
+                hashCode = (hashCode * 397) ^ Positionen.ErmittleInhaltsHash();
                 return hashCode;
             }
-        }
-
-        private static int PositionenHash(IList<BuchungDispoEkKonditionenPosition> positionen)
-        {
-            int hash = 0;
-            if (positionen == null)
-                return hash;
-            unchecked
-            {
-                foreach (var position in positionen)
-                    hash += position?.GetHashCode() ?? 0;
-            }
-            return hash;
         }
         #endregion
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using GlobaleDefinitionen.Extensions;
 
 namespace GlobaleDefinitionen.Buchungen
 {
@@ -42,7 +43,7 @@ namespace GlobaleDefinitionen.Buchungen
                 hashCode = (hashCode*397) ^ KeyAaus.GetHashCode();
                 // The hash combines the distinct positions regardless of order, so it matches
                 // the set comparison in Equals.
-                hashCode = (hashCode*397) ^ (Positionen != null ? Positionen.Distinct().Aggregate(0, (h, p) => h ^ (p != null ? p.GetHashCode() : 0)) : 0);
+                hashCode = (hashCode*397) ^ Positionen.ErmittleInhaltsHash();
                 return hashCode;
             }
         }

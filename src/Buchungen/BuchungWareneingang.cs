@@ -155,28 +155,10 @@ namespace GlobaleDefinitionen.Buchungen
                 hashCode = (hashCode * 397) ^ SaisonFortSchreiben.GetHashCode();
                 hashCode = (hashCode * 397) ^ DisposSindAbgeglichen.GetHashCode();
                 // The positions are hashed by their items, not by the list reference, so receipts
-                // that are equal by content get the same hash code; the item hashes are summed so
-                // that the result does not depend on their order.
-                hashCode = (hashCode * 397) ^ PositionenHash(Positionen);
+                // that are equal by content get the same hash code, whatever their order.
+                hashCode = (hashCode * 397) ^ Positionen.ErmittleInhaltsHash();
                 return hashCode;
             }
-        }
-
-        private static int PositionenHash(IList<BuchungWareneingangPosition> positionen)
-        {
-            var hash = 0;
-            if (positionen != null)
-            {
-                foreach (var position in positionen)
-                {
-                    unchecked
-                    {
-                        hash += position != null ? position.GetHashCode() : 0;
-                    }
-                }
-            }
-
-            return hash;
         }
 
         /// <summary>

@@ -138,7 +138,7 @@ namespace GlobaleDefinitionen.Buchungen
                 hashCode = (hashCode * 397) ^ (Buchgrund != null ? Buchgrund.GetHashCode() : 0);
                 // The hash combines the distinct positions regardless of order, matching the set
                 // comparison in Equals.
-                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.Distinct().Aggregate(0, (h, p) => h ^ (p != null ? p.GetHashCode() : 0)) : 0);
+                hashCode = (hashCode * 397) ^ Positionen.ErmittleInhaltsHash();
                 return hashCode;
             }
         }

@@ -34,6 +34,15 @@ namespace GlobaleDefinitionen.Extensions
                    && liste.All(eintrag => andere.TryGetValue(eintrag.Key, out TWert wert) && Equals(eintrag.Value, wert));
         }
 
+        /// <summary>
+        /// Hash of the distinct elements, independent of their order, so lists that IstGleich or a
+        /// set comparison calls equal hash alike; a missing list gives 0.
+        /// </summary>
+        public static int ErmittleInhaltsHash<T>(this IEnumerable<T> liste)
+        {
+            return liste == null ? 0 : liste.Distinct().Aggregate(0, (hash, element) => hash ^ (element != null ? element.GetHashCode() : 0));
+        }
+
         public static void Each<T>(this IEnumerable<T> liste, Action<T> aktion)
         {
             foreach (T element in liste)
