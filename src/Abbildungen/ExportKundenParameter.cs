@@ -64,9 +64,10 @@ namespace GlobaleDefinitionen.Abbildungen
         {
             unchecked
             {
-                // The lists are left out of the hash, because Equals compares them through an
-                // extension whose notion of equality is not visible here.
-                var hashCode = 0;
+                // The lists are hashed by content, as Equals compares them through IstGleich.
+                var hashCode = Bereiche.ErmittleInhaltsHash();
+                hashCode = (hashCode*397) ^ Filter.ErmittleInhaltsHash();
+                hashCode = (hashCode*397) ^ Anschriftsarten.ErmittleInhaltsHash();
                 hashCode = (hashCode*397) ^ ExportdatumSetzen.GetHashCode();
                 return hashCode;
             }

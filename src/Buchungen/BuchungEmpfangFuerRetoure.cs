@@ -43,9 +43,9 @@ namespace GlobaleDefinitionen.Buchungen
             unchecked
             {
                 int hash = (this.PcName != null ? this.PcName.GetHashCode() : 0);
-                // The list does not enter the hash, because Equals compares its contents with
+                // The list enters the hash by content, because Equals compares its contents with
                 // IstGleich.
-                hash = (hash*397);
+                hash = (hash*397) ^ this.Positionen.ErmittleInhaltsHash();
                 hash = (hash*397) ^ (this.NegativerBestandErlaubt.GetHashCode());
                 hash = (hash*397) ^ (this.Buchungsart.GetHashCode());
 

@@ -33,9 +33,9 @@ namespace GlobaleDefinitionen.Buchungen
             unchecked
             {
                 int hashCode = PcName != null ? PcName.GetHashCode() : 0;
-                // The list is left out of the hash, because its equality is decided by IstGleich,
+                // The list is hashed by content, because its equality is decided by IstGleich,
                 // so value-equal instances holding separate lists give the same hash.
-                hashCode = hashCode * 397;
+                hashCode = (hashCode * 397) ^ Positionen.ErmittleInhaltsHash();
                 hashCode = (hashCode * 397) ^ NegativerBestandErlaubt.GetHashCode();
                 return hashCode;
             }

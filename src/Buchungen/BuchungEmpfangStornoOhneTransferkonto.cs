@@ -33,9 +33,9 @@ namespace GlobaleDefinitionen.Buchungen
             unchecked
             {
                 int hashCode = PcName != null ? PcName.GetHashCode() : 0;
-                // The list is left out of the hash, since Equals compares its contents rather than
+                // The list is hashed by content, since Equals compares its contents rather than
                 // its reference.
-                hashCode = hashCode * 397;
+                hashCode = (hashCode * 397) ^ Positionen.ErmittleInhaltsHash();
                 hashCode = (hashCode * 397) ^ NegativerBestandErlaubt.GetHashCode();
                 return hashCode;
             }

@@ -48,8 +48,8 @@ namespace GlobaleDefinitionen.Buchungen
         {
             unchecked
             {
-                // Positionen are left out of the hash, as Equals compares them by content.
-                return (this.PcName != null ? this.PcName.GetHashCode() : 0) * 397;
+                // Positionen are hashed by content, as Equals compares them by content.
+                return ((this.PcName != null ? this.PcName.GetHashCode() : 0) * 397) ^ this.Positionen.ErmittleInhaltsHash();
             }
         }
 
