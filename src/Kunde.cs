@@ -29,7 +29,7 @@ namespace GlobaleDefinitionen
         /// </summary>
         public Adre HoleAdresseNachArt(int anschriftsart)
         {
-            return _Adressen == null ? null : _Adressen.FirstOrDefault(adre => adre.adre_ansart == anschriftsart);
+            return Adressen.FirstOrDefault(adre => adre.adre_ansart == anschriftsart);
         }
 
         /// <summary>
