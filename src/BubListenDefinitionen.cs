@@ -100,7 +100,7 @@ namespace GlobaleDefinitionen
             Add(i, new ListenDefinition((short)(i++), "agru", "agru_memo", "string", string.Empty, "Position", "string", "Bemerkung"));
             Add(i, new ListenDefinition((short)(i++), "aaus", "aaus_weite", "string", string.Empty, "Position", "string", "Weite"));
             Add(i, new ListenDefinition((short)(i++), "attr", "attr_vedes_lieferantenanr", "string", string.Empty, "Position", "string", "VedesLieferantenAnr"));
-            Add(i, new ListenDefinition((short)(i++), "attr", "aaus_farbe", "string", string.Empty, "Position", "string", "Farbe"));
+            Add(i, new ListenDefinition((short)(i++), "aaus", "aaus_farbe", "string", string.Empty, "Position", "string", "Farbe"));
             Add(i, new ListenDefinition((short)(i++), "agru", "agru_trademark", "string", string.Empty, "Position", "string", "Handelsmarke"));
             Add(i, new ListenDefinition((short)(i++), "sais", "sais_bez", "string", string.Empty, "Position", "string", "SaisonBez"));
             Add(i, new ListenDefinition((short)(i++), "", "Bildname", "string", string.Empty, "Position", "ArtikelBild", "Bild"));

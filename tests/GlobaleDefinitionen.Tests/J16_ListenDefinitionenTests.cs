@@ -66,6 +66,16 @@ namespace GlobaleDefinitionen.Tests
             Assert.All(katalog, eintrag => Assert.Equal(eintrag.Key, eintrag.Value.Reihenfolge));
         }
 
+        [Fact]
+        public void Spalten_stehen_in_der_Tabelle_ihres_Feldes_und_jedes_Feld_nur_einmal()
+        {
+            var belege = new BubListenDefinitionen().Values.Where(d => d.Tabelle != string.Empty);
+            var preisaktualisierung = new PreisaktualisierungListenDefinitionen().Values;
+
+            Assert.All(belege, d => Assert.StartsWith(d.Tabelle + "_", d.Feldname));
+            Assert.Equal(preisaktualisierung.Count, preisaktualisierung.Select(d => d.Feldname).Distinct().Count());
+        }
+
         [Theory]
         [InlineData("identnr", 1, true)]
         [InlineData("Identnr", 2, false)]

@@ -188,8 +188,8 @@ namespace GlobaleDefinitionen.Auswertung.Listen
 				"decimal_2", "VkSollNeu", false, string.Empty, false, "", false));
 			this.Add(eVkReduNeu, new ListenDefinition(counter++, "", "vk_vk_redu_neu", "decimal", 0, "Preise",
 				"decimal_2", "VkReduNeu", false, string.Empty, false, "", false));
-			this.Add(eVkReduNeuZusatz, new ListenDefinition(counter++, "", "vk_vk_redu_neu", "decimal", 0, "Preise",
-				"decimal_2", "VkReduNeu", false, string.Empty, false, "", false));
+			this.Add(eVkReduNeuZusatz, new ListenDefinition(counter++, "", "vk_vk_redu_neu_zusatz", "decimal", 0, "Preise",
+				"decimal_2", "VkReduNeuZusatz", false, string.Empty, false, "", false));
 
 		}
 	}
