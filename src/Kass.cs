@@ -137,9 +137,9 @@ namespace GlobaleDefinitionen
         {
             get
             {
-                // The branch can be changed only while the element is unchanged and the type is
-                // not 255. Type 255 locks the branch to 0.
-                return Status == ElementStatus.Unveraendert && kass_typ != 255;
+                // The branch can be changed only while the element is new or unchanged and the type
+                // is not 255. Type 255 locks the branch to 0.
+                return (Status == ElementStatus.Neu || Status == ElementStatus.Unveraendert) && kass_typ != 255;
             }
         }
 
@@ -157,9 +157,9 @@ namespace GlobaleDefinitionen
             set
             {
                 _kass_typ = value;
-                // The interface and branch are reset only for an unchanged element, so a row
+                // The interface and branch are reset only for a new or unchanged element, so a row
                 // already being edited keeps its interface and branch when the type changes.
-                if (Status == ElementStatus.Unveraendert)
+                if (Status == ElementStatus.Neu || Status == ElementStatus.Unveraendert)
                 {
                     _SetzeKassenSchnittstelle();
                 }
