@@ -83,5 +83,26 @@ namespace GlobaleDefinitionen.Tests
 
             Assert.Equal(new[] { "kdap_name", "istPostfachAdresse" }, gemeldet);
         }
+
+        [Fact]
+        public void Neue_Kasse_waehlt_ihre_Filiale_und_Typ_255_setzt_Schnittstelle_und_Filiale_0()
+        {
+            var kasse = new Kass { Status = ElementStatus.Neu, kass_key_fili = 3 };
+
+            Assert.True(kasse.FilialeKannGeaendertWerden);
+
+            kasse.kass_typ = 255;
+
+            Assert.Equal((byte)Schnittstellen.Zentralduesseldorf, kasse.kass_schnittstelle);
+            Assert.Equal(0, kasse.kass_key_fili);
+            Assert.False(kasse.FilialeKannGeaendertWerden);
+        }
+
+        [Fact]
+        public void Mandanteinstellungen_mit_anderem_Rabatt_oder_Retourenanschrift_sind_ungleich()
+        {
+            Assert.NotEqual(new Mans(), new Mans { mans_gwv_rabatt_prozent = 10m });
+            Assert.NotEqual(new Mans(), new Mans { mans_ansart_retoure = 2 });
+        }
     }
 }
