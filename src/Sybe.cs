@@ -17,8 +17,8 @@ namespace GlobaleDefinitionen
     public enum Arten : int
     {
       /// <summary>
-      /// Byte storage cannot hold -1: assigning Undefiniert stores 255, and reading 255 back does
-      /// not give Undefiniert.
+      /// Byte storage cannot hold -1: assigning Undefiniert stores 255, which Art reads back as
+      /// Undefiniert.
       /// </summary>
       Undefiniert = -1,
       Filale = 0,
@@ -80,7 +80,7 @@ namespace GlobaleDefinitionen
     [IgnoreDataMember]
     public Arten Art
     {
-      get { return (Arten)sybe_art; }
+      get { return (Arten)(SByte)sybe_art; }
       set { sybe_art = (Byte)value; }
     }  // Art()
 

@@ -85,5 +85,13 @@ namespace GlobaleDefinitionen.Tests
 
             Assert.Equal(fehler, new KrkaPruefung().FuehrePruefungenDurch(karte, "krka_provsatz").Fehlermeldungen.Count);
         }
+
+        [Fact]
+        public void Systemberechtigung_ohne_festgelegte_Art_meldet_einen_Fehler()
+        {
+            var berechtigung = new Sybe { sybe_key_berechtigung = "Kasse", Art = Sybe.Arten.Undefiniert };
+
+            Assert.Single(new SybePruefung().FuehrePruefungenDurch(berechtigung, "sybe_art").Fehlermeldungen);
+        }
     }
 }
