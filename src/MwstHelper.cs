@@ -116,10 +116,9 @@ namespace GlobaleDefinitionen
             _PruefeLand(land);
 
             // MwstListe must already be loaded through HoleFuerLand or the branch overload,
-            // otherwise this throws on a null list. The land argument is only validated, not used
-            // for filtering.
-            var mwst = MwstListe.FirstOrDefault(o => o.mwst_key_mwkz == keyMwkz);
-            // An unknown key yields 0.00 rather than an error, so a missing VAT entry looks like a
+            // otherwise this throws on a null list. Only entries of the given land count.
+            var mwst = MwstListe.FirstOrDefault(o => o.mwst_land == land && o.mwst_key_mwkz == keyMwkz);
+            // An unknown key or land yields 0.00 rather than an error, so a missing VAT entry looks like a
             // zero rate.
             return mwst == null ? 0.00m : mwst.mwst_proz;
         }

@@ -47,6 +47,16 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
+        public void Liste_eines_anderen_Landes_kennt_den_Prozentsatz_nicht()
+        {
+            var helper = new MwstHelper(_MwstService(), null);
+
+            helper.HoleFuerLand(_Parameter, "D");
+
+            Assert.Equal(0m, helper.HoleMwstProzentAusDerMwstListe("CH", 1));
+        }
+
+        [Fact]
         public void Geladene_Liste_und_Mwst_melden_sich_und_das_Land_wird_stets_geprueft()
         {
             var helper = new MwstHelper(_MwstService(), null);
