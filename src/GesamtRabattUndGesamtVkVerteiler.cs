@@ -202,7 +202,7 @@ namespace GlobaleDefinitionen
         private void _GleicheDenRundungsFehlerAus(decimal restGesamtVk, ObservableCollection<IPreis> positionsListe, bool istNetto)
         {
             var differenz = _BerechneDifferenz(positionsListe, restGesamtVk);
-            if (differenz != 0) _VerteileDenRestAufDieLetzteRabattierbarePosition(positionsListe, differenz, istNetto);
+            if (differenz != 0 && positionsListe.Any(pos => pos.Rabattierfaehig)) _VerteileDenRestAufDieLetzteRabattierbarePosition(positionsListe, differenz, istNetto);
         }
 
         private decimal _BerechneDifferenz(IEnumerable<IPreis> positionsListe, decimal restGesamtVk)
@@ -218,7 +218,7 @@ namespace GlobaleDefinitionen
 
         private void _VerteileDenRestAufDieLetzteRabattierbarePosition(IEnumerable<IPreis> positionsListe, decimal differenz, bool istNetto)
         {
-            // Throws if no position is discountable.
+            // Called only when a position is discountable; without one, all keep their value.
             var letzeRabattierbarePosition = positionsListe.Last(p => p.Rabattierfaehig);
             if (istNetto)
             {

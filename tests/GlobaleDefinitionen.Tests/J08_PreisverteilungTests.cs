@@ -84,6 +84,17 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
+        public void Gesamt_Vk_ohne_rabattierfaehige_Position_laesst_die_Preise()
+        {
+            var positionen = new[] { _Preis(10, 1, rabattierfaehig: false), _Preis(20, 2, rabattierfaehig: false) };
+            var liste = _Liste(positionen);
+
+            liste.VerteileGesamtVk(new SetPreis { SetVkIst = 60 });
+
+            Assert.Equal(new[] { 10m, 20m }, positionen.Select(p => p.VkIst));
+        }
+
+        [Fact]
         public void Abweisungen_nennen_die_Grenze()
         {
             var liste = _Liste(_Preis(40, 2), _Preis(25, 4), _Preis(30, 1, rabattierfaehig: false));
