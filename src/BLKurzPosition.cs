@@ -679,10 +679,9 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// Checks the string values key by key. Every key of this instance must exist in other with
-        /// a non-null, equal value. Keys that exist only in other are not checked. For example,
-        /// this {a:"1"} matches other {a:"1", b:"2"}, but with the roles reversed it does not. A
-        /// missing key goes through the indexer, which writes "Nicht gefunden" to the console.
+        /// Checks the string values key by key. Both must hold the same keys with equal values, so
+        /// {a:"1"} does not match {a:"1", b:"2"} either way. A missing key goes through the
+        /// indexer, which writes "Nicht gefunden" to the console.
         /// </summary>
         private bool _PasstDasDiction(NotifyDictionary<string, string> other)
         {
@@ -692,9 +691,8 @@ namespace GlobaleDefinitionen
                 var wert = other[key] == this[key];
             }
 
-            // String == compares content ordinally. A key whose value is null here can never
-            // match, because other's value must be non-null.
-            return DictKeys.All(key => other[key] != null && this[key] == other[key]);
+            // String == compares content ordinally; two null values count as equal.
+            return valueDict.Count == other.valueDict.Count && DictKeys.All(key => other.valueDict.ContainsKey(key) && this[key] == other[key]);
         }
 
         public override bool Equals(object obj)

@@ -71,13 +71,14 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
-        public void Zusatzwerte_vergleichen_nur_die_eigenen_Schluessel()
+        public void Zusatzwerte_vergleichen_alle_Schluessel_beider_Zeilen()
         {
             var mehr = _Position(3, "1,5");
             mehr["Rabatt"] = "7";
 
-            Assert.True(_Position(3, "1,5").Equals(mehr));
+            Assert.False(_Position(3, "1,5").Equals(mehr));
             Assert.False(mehr.Equals(_Position(3, "1,5")));
+            Assert.Equal(_Position(3, null), _Position(3, null));
         }
     }
 }
