@@ -99,8 +99,8 @@ namespace GlobaleDefinitionen
 
         /// <summary>
         /// Starts seven days before zeitraum.Von and ends at that start plus tage - 1. Example:
-        /// this week Monday to Wednesday gives tage 2, so the result runs from last Monday to last
-        /// Tuesday.
+        /// this week Monday to Wednesday gives tage 3, so the result runs from last Monday to last
+        /// Wednesday.
         /// </summary>
         private IZeitraum _ErmittleVorwocheFuer(IZeitraum zeitraum, int tage)
         {
@@ -130,8 +130,8 @@ namespace GlobaleDefinitionen
 
         /// <summary>
         /// Same length rule, counted from the first of the previous month. This month's 1st to 10th
-        /// gives tage 9, so the result is the previous month's 1st to 9th. It ends at the previous
-        /// month's last day at the latest.
+        /// gives tage 10, so the result is the previous month's 1st to 10th. It ends at the
+        /// previous month's last day at the latest.
         /// </summary>
         private IZeitraum _ErmittleVormonatFuer(IZeitraum zeitraum, int tage)
         {
@@ -264,8 +264,8 @@ namespace GlobaleDefinitionen
 
         private int _ErmittleAnzahlTageIn(IZeitraum zeitraum)
         {
-            // This is a difference, not an inclusive count: Monday to Wednesday gives 2. Rounding
-            // absorbs any time-of-day part.
+            // The ranges end at 23:59:59, so the rounded difference counts both ends: Monday to
+            // Wednesday gives 3.
             var zeitspanne = zeitraum.Bis.Subtract(zeitraum.Von);
             return (int)Math.Round(zeitspanne.TotalDays);
         }
@@ -331,7 +331,7 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// Doubles the day difference of zeitraum, so Monday to Wednesday gives 2 and then 4.
+        /// Doubles the day count of zeitraum, so Monday to Wednesday gives 3 and then 6.
         /// </summary>
         private int _ErmittleAnzahlTageFuerVorvorPeriode(IZeitraum zeitraum)
         {
