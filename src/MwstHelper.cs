@@ -118,8 +118,8 @@ namespace GlobaleDefinitionen
             // MwstListe must already be loaded through HoleFuerLand or the branch overload,
             // otherwise this throws on a null list. Only entries of the given land count.
             var mwst = MwstListe.FirstOrDefault(o => o.mwst_land == land && o.mwst_key_mwkz == keyMwkz);
-            // An unknown key or land yields 0.00 rather than an error, so a missing VAT entry looks like a
-            // zero rate.
+            // An unknown key or land yields 0.00 rather than an error, so a missing VAT entry looks
+            // like a zero rate.
             return mwst == null ? 0.00m : mwst.mwst_proz;
         }
 
